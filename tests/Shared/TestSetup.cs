@@ -1,0 +1,2 @@
+// WinForms tests in parallel crash Mono.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
