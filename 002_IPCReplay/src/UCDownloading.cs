@@ -337,7 +337,7 @@ namespace IPCReplay
             }
 
             IPCDriver.Xml.XmlDownloadPosition info = null;
-            if (eDataType == XmlDataType.XMLDATA_TEXT)
+            if (eDataType == XmlDataType.XML_TEXTORBASE64)
             {
                 info = IPCCommon.StaticRes.DeserializeFromText<IPCDriver.Xml.XmlDownloadPosition>(szHeader); 
             }
@@ -776,7 +776,7 @@ namespace IPCReplay
             else
             {
                 ErrorCode err = IPCCommon.IPCSDK.RecordDownload(ipc, file.RemoteInfo.filename, file.LocFileName, file.TotalSize);
-                if (err == ErrorCode.ERR_SUCCESS)
+                if (err == ErrorCode.Ecode_Success)
                 {
                     file.Status = RecordFileStatus.Downloading;
                     return true;

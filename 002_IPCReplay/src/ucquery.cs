@@ -426,7 +426,7 @@ namespace IPCReplay
 				// spinner keeps running and the button switches to Cancel only when the start
 				// succeeded.
 				ErrorCode code = IPCSDK.SearchRecordFile(selectedIPC, begin, end);
-				if (code != ErrorCode.Success)
+				if (code != ErrorCode.Ecode_Success)
 				{
 					MsgBox.Warning(LangMng.StrDictPublic["msgSearchRecordFailed"] + code);
 					StaticRes.PrintMsg(this, LangMng.StrDictPublic["msgSearchRecordFailed"] + code, true);

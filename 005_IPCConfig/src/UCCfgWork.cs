@@ -8,7 +8,6 @@ using IPCDriver;
 using IPCDriver.Xml;
 using IPCCommon.LocalConfig;
 using IPCCommon;
-using IPCCommon.TraceMng;
 using System.IO;
 using System.Xml;
 using Microsoft.Win32;

@@ -900,11 +900,11 @@ namespace IPCConfig
                                 XmlDevCfg.XmlApList freqinfo = new XmlDevCfg.XmlApList();
                                 if (bodyType == XmlDataType.XML_BINARY)
                                 {
-                                    freqinfo = (XmlDevCfg.XmlApList)freqinfo.Deserialize(bodyXml);
+                                    freqinfo = (XmlDevCfg.XmlApList)freqinfo.DeserializeByXml(bodyXml);
                                 }
                                 else
                                 {
-                                    freqinfo = (XmlDevCfg.XmlApList)freqinfo.DeserializeFromXmlText(bodyXml);
+                                    freqinfo = (XmlDevCfg.XmlApList)freqinfo.DeserializeByXml(bodyXml);
                                 }
                                 this._ucWifi.UpdateConfig(freqinfo);
                             }
@@ -938,7 +938,7 @@ namespace IPCConfig
                             XmlDevCfg.XmlAlarm alarminfo = new XmlDevCfg.XmlAlarm();
                             if (bodyType == XmlDataType.XML_BINARY)
                             {
-                                alarminfo = (XmlDevCfg.XmlAlarm)alarminfo.Deserialize(bodyXml);
+                                alarminfo = (XmlDevCfg.XmlAlarm)alarminfo.DeserializeByXml(bodyXml);
                             }
                             else
                             {
@@ -954,7 +954,7 @@ namespace IPCConfig
                             XmlDevCfg.XmlRecord recordinfo = new XmlDevCfg.XmlRecord();
                             if (bodyType == XmlDataType.XML_BINARY)
                             {
-                                recordinfo = (XmlDevCfg.XmlRecord)recordinfo.Deserialize(bodyXml);
+                                recordinfo = (XmlDevCfg.XmlRecord)recordinfo.DeserializeByXml(bodyXml);
                             }
                             else
                             {

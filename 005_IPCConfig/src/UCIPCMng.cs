@@ -55,12 +55,12 @@ namespace IPCConfig
                 // The SDK reports the payload format; JSON and XML use different deserializers and
                 // any other type leaves result null.
                 XmlSearchDeviceResult result = null;
-                if (eType == XmlDataType.DATA_TYPE_JSON)
+                if (eType == XmlDataType.XML_BINARY)
                 {
                     
                     result = StaticRes.Deserialize<XmlSearchDeviceResult>(bodyxml);
                 }
-                else if (eType == XmlDataType.DATA_TYPE_XML)
+                else if (eType == XmlDataType.XML_TEXTORBASE64)
                 {
                     result = StaticRes.DeserializeFromText<XmlSearchDeviceResult>(bodyxml);
                 }
@@ -331,7 +331,7 @@ namespace IPCConfig
             // Only starts the search; results come back later through the search callback, which
             // re-enables the buttons.
             ErrorCode result = IPCSDK.SearchDevice();
-            if (result == ErrorCode.Success)
+            if (result == ErrorCode.Ecode_Success)
             {
                 StaticRes.PrintMsg(this,"开始搜索设备...", true);
                 btnSearchOnNet.Enabled = false;

@@ -6,7 +6,6 @@ using IPCCommon;
 using Raltebex.DBInterface;
 using DBIT;
 using IPCCommon.LocalConfig;
-using IPCCommon.DataStruct;
 using DevComponents.DotNetBar.Validator;
 using IPCCommon.Localization;
 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using IPCDriver.XmlDevCfg;
 using IPCCommon;
+using IPCCommon.LocalConfig;
 namespace IPCConfig.Device
 {
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using DBInterface;
-using DBInterface.Localization;
 using IPCDriver;
 using IPCDriver.XmlDevCfg;
 using IPCCommon;
@@ -126,11 +124,11 @@ namespace IPCConfig.Device
             // Starts from the default settings file so that fields this panel does not edit keep
             // their file values. If the file is missing or fails to load, a blank XmlDDNS is used
             // instead.
-            if (Config.IPCConfigDefaultFiles.DDNS.Enable)//默认文件
+            if (LocalConfig.Config.IPCConfigDefaultFiles.DDNS.Enable)//默认文件
             {
                 try
                 {
-                    string tmpPath = StaticRes.AppPath + Config.IPCConfigDefaultFiles.DDNS.Value;
+                    string tmpPath = StaticRes.AppPath + LocalConfig.Config.IPCConfigDefaultFiles.DDNS.Value;
                     if (System.IO.File.Exists(tmpPath))
                     {
                         ddnsConfig = StaticRes.Deserialize<XmlDDNS>(tmpPath);

@@ -93,9 +93,9 @@ namespace IPCConfig.Device
                 XmlEMail mail = new XmlEMail();
                 // When the default file is enabled and present, it supplies the fields this panel
                 // does not edit. The fields below then overwrite the ones it does edit.
-                if (IPCCommon.LocalConfig.Config.IPCConfigDefaultFiles.EMail.Enable)
+                if (IPCCommon.LocalConfig.LocalConfig.Config.IPCConfigDefaultFiles.EMail.Enable)
                 {
-                    string deviceCfgFile = IPCCommon.StaticRes.AppPath + IPCCommon.LocalConfig.Config.IPCConfigDefaultFiles.EMail.Value;
+                    string deviceCfgFile = IPCCommon.StaticRes.AppPath + IPCCommon.LocalConfig.LocalConfig.Config.IPCConfigDefaultFiles.EMail.Value;
                     if (System.IO.File.Exists(deviceCfgFile))
                         mail = IPCCommon.StaticRes.Deserialize<XmlEMail>(deviceCfgFile);
                 }

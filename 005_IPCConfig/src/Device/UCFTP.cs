@@ -7,6 +7,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using IPCCommon;
+using IPCCommon.LocalConfig;
 using IPCCommon.Localization;
 using IPCDriver.XmlDevCfg;
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using IPCCommon.Localization;
 using IPCCommon;
+using IPCCommon.LocalConfig;
 using IPCDriver;
 using IPCDriver.XmlDevCfg;
 using System.Xml.Serialization;

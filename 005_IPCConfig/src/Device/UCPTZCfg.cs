@@ -101,9 +101,9 @@ namespace IPCConfig.Device
             // Settings not shown on the panel come from the default file when it is enabled and
             // present; otherwise they come from a fresh XmlPTZ. Every field the panel edits is
             // then overwritten below.
-            if (Config.IPCConfigDefaultFiles.PTZ.Enable)
+            if (LocalConfig.Config.IPCConfigDefaultFiles.PTZ.Enable)
             {
-                string ptzPath = StaticRes.AppPath + Config.IPCConfigDefaultFiles.PTZ.Value;
+                string ptzPath = StaticRes.AppPath + LocalConfig.Config.IPCConfigDefaultFiles.PTZ.Value;
                 if (File.Exists(ptzPath))
                 {
                     xmlPTZ = StaticRes.Deserialize<XmlPTZ>(ptzPath);

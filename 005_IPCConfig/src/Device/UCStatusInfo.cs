@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using IPCCommon;
 using IPCDriver;
+using XmlDevCfg = IPCDriver.XmlDevCfg;
 
 namespace IPCConfig.Device
 {

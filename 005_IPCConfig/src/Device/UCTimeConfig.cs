@@ -10,7 +10,6 @@ using DevComponents.DotNetBar.Designer;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using IPCCommon;
-using IPCCommon.Busines;
 using IPCCommon.LocalConfig;
 using IPCDriver.XmlDevCfg;
 
