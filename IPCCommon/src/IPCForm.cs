@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using IPCCommon.Localization;
+
+namespace IPCCommon
+{
+    /// <summary>
+    /// 窗体基类：首次显示时与每次切换语言后调用 LangMng_LangChanged，显示当前语言的文字
+    /// </summary>
+    public class IPCForm : Form
+    {
+        public IPCForm()
+        {
+            if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
+            {
+                LangMng.LangChanged += OnLangChanged;
+            }
+        }
+
+        /// <summary>
+        /// StrDict 所用字符串表的名称；未设置时为类名
+        /// </summary>
+        public string LangDictKey { get; set; }
+
+        /// <summary>
+        /// 当前语言中本窗体的字符串表
+        /// </summary>
+        protected Dictionary<string, string> StrDict
+        {
+            get { return LangMng.GetStringResurce(LangDictKey ?? GetType().Name); }
+        }
+
+        /// <summary>
+        /// 语言切换：把 StrDict 中以控件名为键的文字赋给各子控件；子类在此设置其余文字
+        /// </summary>
+        protected virtual void LangMng_LangChanged(object sender, EventArgs e)
+        {
+            LangMng.ApplyTexts(this, StrDict);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!DesignMode)
+            {
+                LangMng_LangChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private void OnLangChanged(object sender, EventArgs e)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler(OnLangChanged), sender, e);
+            }
+            else
+            {
+                LangMng_LangChanged(sender, e);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                LangMng.LangChanged -= OnLangChanged;
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
