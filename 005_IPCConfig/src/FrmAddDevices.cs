@@ -172,7 +172,7 @@ namespace IPCConfig
                     // the insert just made holding the highest ID in the table.
                     _ipc.Entity.ID = (int)(DBHelper.GetMaxID(TIPC.TableNameCns, "ID"));
                     IPCMng.AddIPC(_ipc, true);
-                    Events.OnDeviceListChanged();
+                    IPCCommon.Events.OnDeviceListChanged();
                     StaticRes.PrintMsg("", "新建IPC成功！", true);
                     this.DialogResult = DialogResult.OK;
                 }

@@ -58,6 +58,11 @@ namespace IPCConfig
             this.lblDiskFreeSpaceKeep = new System.Windows.Forms.Label();
             this.tabiLocal = new DevComponents.DotNetBar.SuperTabItem();
             this.lblTip = new System.Windows.Forms.Label();
+            this.components = new System.ComponentModel.Container();
+            this.superTabControlPanel3 = new DevComponents.DotNetBar.SuperTabControlPanel();
+            this.tabiDevice = new DevComponents.DotNetBar.SuperTabItem();
+            this.comboTreeIPC = new IPCCommon.ComboTreeIPC(this.components);
+            this.ucDeviceConfig = new IPCConfig.UCIPCConfig();
             ((System.ComponentModel.ISupportInitialize)(this.superTabMain)).BeginInit();
             this.superTabMain.SuspendLayout();
             this.superTabControlPanel2.SuspendLayout();
@@ -82,6 +87,7 @@ namespace IPCConfig
             this.superTabMain.ControlBox.CloseBox});
             this.superTabMain.Controls.Add(this.superTabControlPanel1);
             this.superTabMain.Controls.Add(this.superTabControlPanel2);
+            this.superTabMain.Controls.Add(this.superTabControlPanel3);
             this.superTabMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabMain.ForeColor = System.Drawing.Color.Black;
             this.superTabMain.Location = new System.Drawing.Point(0, 0);
@@ -96,7 +102,8 @@ namespace IPCConfig
             this.superTabMain.TabIndex = 0;
             this.superTabMain.Tabs.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.tabiNormal,
-            this.tabiLocal});
+            this.tabiLocal,
+            this.tabiDevice});
             this.superTabMain.TabStyle = DevComponents.DotNetBar.eSuperTabStyle.Windows7Taskbar;
             this.superTabMain.Text = "superTabControl1";
             this.superTabMain.SelectedTabChanging += new System.EventHandler<DevComponents.DotNetBar.SuperTabStripSelectedTabChangingEventArgs>(this.superTabControl1_SelectedTabChanging);
@@ -530,6 +537,27 @@ namespace IPCConfig
             this.lblTip.TabIndex = 3;
             this.lblTip.Text = "注意：此部分参数修改后，重启程序生效。";
             // 
+            // superTabControlPanel3: 设备参数，上方选择摄像机
+            // 
+            this.superTabControlPanel3.Controls.Add(this.ucDeviceConfig);
+            this.superTabControlPanel3.Controls.Add(this.comboTreeIPC);
+            this.superTabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superTabControlPanel3.Name = "superTabControlPanel3";
+            this.superTabControlPanel3.TabItem = this.tabiDevice;
+            this.comboTreeIPC.Dock = System.Windows.Forms.DockStyle.Top;
+            this.comboTreeIPC.Name = "comboTreeIPC";
+            this.comboTreeIPC.Size = new System.Drawing.Size(618, 23);
+            this.comboTreeIPC.SelectedNodeChanged += new System.EventHandler(this.comboTreeIPC_SelectedNodeChanged);
+            this.ucDeviceConfig.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucDeviceConfig.Name = "ucDeviceConfig";
+            // 
+            // tabiDevice
+            // 
+            this.tabiDevice.AttachedControl = this.superTabControlPanel3;
+            this.tabiDevice.GlobalItem = false;
+            this.tabiDevice.Name = "tabiDevice";
+            this.tabiDevice.Text = "设备参数";
+            // 
             // UCCfgWork
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
@@ -585,5 +613,8 @@ namespace IPCConfig
         private System.Windows.Forms.Panel panel2;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkbSaveLoginAccount;
         private System.Windows.Forms.Label lblTip;
+        private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel3;
+        private DevComponents.DotNetBar.SuperTabItem tabiDevice;
+        private IPCCommon.ComboTreeIPC comboTreeIPC;
     }
 }

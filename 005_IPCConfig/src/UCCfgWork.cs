@@ -76,9 +76,9 @@ namespace IPCConfig
                 // If the init file is missing, the record inputs keep their designer defaults or
                 // earlier values. Size and time are limited to 0..1800 and reserved space to at
                 // least 1000.
-                if (System.IO.File.Exists(StaticRes.AppPath + "\\xml\\Initialize\\Initialize.xml"))
+                if (System.IO.File.Exists(Path.Combine(StaticRes.AppPath, "xml", "Initialize", "Initialize.xml")))
                 {
-                    initParams = StaticRes.Deserialize<XmlInit>(StaticRes.AppPath + "\\xml\\Initialize\\Initialize.xml");
+                    initParams = StaticRes.Deserialize<XmlInit>(Path.Combine(StaticRes.AppPath, "xml", "Initialize", "Initialize.xml"));
                     integerInputRecordSectionLen.Value = initParams.record.package.size;
                     integerInputRecordDiskSpaceFreeKeep.Value = initParams.record.disk.reserved;//磁盘预留空间
                     chkbRecordAutoCover.Checked = initParams.record.disk.overwrite == 1;
@@ -89,7 +89,15 @@ namespace IPCConfig
 
         void UCWork_Load(object sender, EventArgs e)
         {
+            comboTreeIPC.BuildTree();
+        }
 
+        /// <summary>
+        /// 设备参数：选中的摄像机交给设备配置界面（未选中摄像机时为 null）
+        /// </summary>
+        private void comboTreeIPC_SelectedNodeChanged(object sender, EventArgs e)
+        {
+            ucDeviceConfig.IPC = comboTreeIPC.IPCSelected;
         }
 
         #endregion
@@ -159,7 +167,7 @@ namespace IPCConfig
             init.record.disk.overwrite = chkbRecordAutoCover.Checked ? 1 : 0;
             init.record.disk.reserved = integerInputRecordDiskSpaceFreeKeep.Value;
 
-            string xmlpath = Application.StartupPath + "\\xml\\Initialize\\Initialize.xml";
+            string xmlpath = Path.Combine(StaticRes.AppPath, "xml", "Initialize", "Initialize.xml");
             XmlDocument xd = new XmlDocument();
             // The file is edited node by node instead of being reserialized, so elements this page
             // does not manage are kept.

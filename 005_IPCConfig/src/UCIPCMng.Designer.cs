@@ -39,6 +39,7 @@ namespace IPCConfig
             this.btnAddIPC = new DevComponents.DotNetBar.ButtonX();
             this.btnSearchOnNet = new DevComponents.DotNetBar.ButtonX();
             this.btnSaveAll = new DevComponents.DotNetBar.ButtonX();
+            this.btnExport = new DevComponents.DotNetBar.ButtonX();
             this.colSelected = new DevComponents.DotNetBar.Controls.DataGridViewCheckBoxXColumn();
             this.dgvColExists = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvColID = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -123,6 +124,7 @@ namespace IPCConfig
             this.pnlHead.Controls.Add(this.circularProgress1);
             this.pnlHead.Controls.Add(this.btnAddIPCGroup);
             this.pnlHead.Controls.Add(this.btnAddIPC);
+            this.pnlHead.Controls.Add(this.btnExport);
             this.pnlHead.Controls.Add(this.btnSearchOnNet);
             this.pnlHead.Controls.Add(this.btnSaveAll);
             this.pnlHead.Dock = System.Windows.Forms.DockStyle.Top;
@@ -149,7 +151,7 @@ namespace IPCConfig
             // 
             this.circularProgress1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.circularProgress1.FocusCuesEnabled = false;
-            this.circularProgress1.Location = new System.Drawing.Point(412, 4);
+            this.circularProgress1.Location = new System.Drawing.Point(331, 4);
             this.circularProgress1.Name = "circularProgress1";
             this.circularProgress1.ProgressBarType = DevComponents.DotNetBar.eCircularProgressType.Donut;
             this.circularProgress1.ProgressColor = System.Drawing.Color.Silver;
@@ -184,6 +186,21 @@ namespace IPCConfig
             this.btnAddIPC.Text = "添加摄像机";
             this.btnAddIPC.TextColor = System.Drawing.Color.White;
             this.btnAddIPC.Click += new System.EventHandler(this.btnAddIPC_Click);
+            // 
+            // btnExport
+            // 
+            this.btnExport.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnExport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnExport.BackColor = System.Drawing.Color.Black;
+            this.btnExport.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.btnExport.Location = new System.Drawing.Point(367, 4);
+            this.btnExport.Name = "btnExport";
+            this.btnExport.Size = new System.Drawing.Size(75, 23);
+            this.btnExport.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnExport.TabIndex = 0;
+            this.btnExport.Text = "导出";
+            this.btnExport.TextColor = System.Drawing.Color.White;
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
             // 
             // btnSearchOnNet
             // 
@@ -318,6 +335,7 @@ namespace IPCConfig
         private DevComponents.DotNetBar.Controls.CircularProgress circularProgress1;
         private DevComponents.DotNetBar.ButtonX btnSearchOnNet;
         private DevComponents.DotNetBar.ButtonX btnSaveAll;
+        private DevComponents.DotNetBar.ButtonX btnExport;
         private DevComponents.DotNetBar.ButtonX btnAddIPCGroup;
         private DevComponents.DotNetBar.ButtonX btnAddIPC;
         private System.Windows.Forms.Label lblMsg;

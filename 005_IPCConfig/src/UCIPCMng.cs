@@ -80,7 +80,9 @@ namespace IPCConfig
 
         private void UCIPCMng_Load(object sender, EventArgs e)
         {
-            this.btnSearch_Click(null, null);
+            // Started once Load has returned: under Mono InvokeRequired is still false during Load,
+            // so a search reply arriving then would run on the SDK's thread.
+            this.BeginInvoke(new EventHandler(this.btnSearch_Click), null, null);
         }
 
         /// <summary>
@@ -245,9 +247,8 @@ namespace IPCConfig
             bool saved = false;
             for (int i = 0; i < dgvDevices.Rows.Count; i++)
             {
-                // A row counts as already stored when its status cell holds the "saved" text; rows
-                // cleared to "" after a save in this pass are not matched here and are still
-                // checked by the selection test below.
+                // A row counts as already stored when its status cell holds the "saved" text, which
+                // includes rows saved by an earlier click.
                 if (dgvDevices[dgvColExists.Index, i].Value.ToString() == StrDict["strSaved"])
                 {
                     continue;
@@ -305,16 +306,14 @@ namespace IPCConfig
                         ipc.Entity = ent;
                         IPCMng.AddIPC(ipc, true);
                         saved = true;
-                        // Blanking the status text stops the cell from reading "unsaved" once the
-                        // camera has been stored.
-                        dgvDevices[dgvColExists.Index, i].Value = "";
+                        dgvDevices[dgvColExists.Index, i].Value = StrDict["strSaved"];
                     }
                 }
             }
             if (saved)
             {
                 lblMsg.Text = StrDict["msgSaveSuccess"];
-                Events.OnDeviceListChanged();
+                IPCCommon.Events.OnDeviceListChanged();
                 // The tree is rebuilt once after the loop rather than per camera, so any number of
                 // saves costs one rebuild.
                 this.ucTree.BuildTree();
@@ -346,6 +345,7 @@ namespace IPCConfig
             {
                 SaveFileDialog sfd = new SaveFileDialog();
                 sfd.Filter = "excel2003(*.xls)|*.xls|excel(*.xlsx)|*.xlsx";
+                sfd.Title = StrDict["strExportTitle"];
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     StaticRes.DataTabletoExcel(dgvDevices, sfd.FileName);
@@ -419,7 +419,7 @@ namespace IPCConfig
             }
 
             // Raised even when deletion failed or was declined.
-            Events.OnDeviceListChanged();
+            IPCCommon.Events.OnDeviceListChanged();
         }
 
         void menuiIpcGrpEdit_Click(object sender, EventArgs e)
@@ -444,7 +444,7 @@ namespace IPCConfig
             // cameras and subgroups under it.
             if (node.NodeType == NodeType.Group)
             {
-                for (int i = 0; i < node.Nodes.Count; i++)
+                for (int i = node.Nodes.Count - 1; i >= 0; i--)
                 {
                     DelNode(node.Nodes[i] as MyNode);
                 }
@@ -546,7 +546,7 @@ namespace IPCConfig
                             ucTree.MoveNode(node, gnode);
                         }
                     }
-                    Events.OnDeviceListChanged();
+                    IPCCommon.Events.OnDeviceListChanged();
                 }
                 else
                 {
@@ -574,7 +574,7 @@ namespace IPCConfig
                 }
                 IPCMng.RemoveIPC(ipc);
                 ucTree.RemoveNode(ucTree.SelectedNode);
-                Events.OnDeviceListChanged();
+                IPCCommon.Events.OnDeviceListChanged();
             }
             
         }
@@ -631,7 +631,40 @@ namespace IPCConfig
 
         private void dgvDevices_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            // A saved camera is edited; an unsaved one is added with the row's values preset.
+            string uid = dgvDevices[dgvColID.Index, e.RowIndex].Value.ToString();
+            FrmIPCEdit frm = new FrmIPCEdit();
+            frm.IPC = IPCMng.GetIPC(uid);
+            frm.IsNew = frm.IPC == null;
+            frm.Text = LangMng.StrDictPublic[frm.IsNew ? "strCreate" : "strEdit"];
+            if (frm.IsNew)
+            {
+                int port;
+                int.TryParse(dgvDevices[dgvColPort.Index, e.RowIndex].Value.ToString(), out port);
+                frm.UID = uid;
+                frm.IPCName = dgvDevices[dgvColDeviceName.Index, e.RowIndex].Value.ToString();
+                frm.IP = dgvDevices[dgvColAddr.Index, e.RowIndex].Value.ToString();
+                frm.Port = port;
+                frm.UserName = dgvDevices[dgvColUser.Index, e.RowIndex].Value.ToString();
+                frm.Pwd = dgvDevices[dgvColPwd.Index, e.RowIndex].Value.ToString();
+            }
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                // FrmIPCEdit may change the device ID of a saved camera: the list follows it.
+                if (frm.IPC.GUID != uid && IPCMng.GetIPC(uid) == frm.IPC)
+                {
+                    IPCMng.DictIPC.Remove(uid);
+                    IPCMng.AddIPC(frm.IPC, false);
+                }
+                dgvDevices[dgvColID.Index, e.RowIndex].Value = frm.IPC.GUID;
+                dgvDevices[dgvColDeviceName.Index, e.RowIndex].Value = frm.IPC.Name;
+                dgvDevices[dgvColExists.Index, e.RowIndex].Value = StrDict["strSaved"];
+                this.ucTree.BuildTree();
+            }
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
+using System.Threading.Tasks;
 using IPCCommon.CoreObj;
 using IPCEntity;
 using Raltebex.DBInterface;
@@ -86,19 +86,27 @@ namespace IPCCommon
             RunAsyn(() => IPCSDK.CloseDevice(ipc));
         }
 
+        private static Task _queue = Task.FromResult(0);
+
+        /// <summary>
+        /// 连接与断开在后台按调用顺序依次执行，先断开后重连不会颠倒
+        /// </summary>
         private static void RunAsyn(Action action)
         {
-            ThreadPool.QueueUserWorkItem(o =>
+            lock (DictIPC)
             {
-                try
+                _queue = _queue.ContinueWith(t =>
                 {
-                    action();
-                }
-                catch (Exception ex)
-                {
-                    LogHelper.Error(ex);
-                }
-            });
+                    try
+                    {
+                        action();
+                    }
+                    catch (Exception ex)
+                    {
+                        LogHelper.Error(ex);
+                    }
+                });
+            }
         }
     }
 }

@@ -77,9 +77,24 @@ namespace IPCCommon
         /// </summary>
         public static void FocusFile(string path)
         {
+            OpenFile(Path.GetDirectoryName(Path.GetFullPath(path)));
+        }
+
+        /// <summary>
+        /// 用系统为其关联的程序打开文件或目录（Linux 上经 xdg-open：Mono 的 Process.Start 不会打开非可执行文件）；失败时记入日志
+        /// </summary>
+        public static void OpenFile(string path)
+        {
             try
             {
-                Process.Start(Path.GetDirectoryName(Path.GetFullPath(path)));
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    Process.Start(new ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false });
+                }
+                else
+                {
+                    Process.Start(path);
+                }
             }
             catch (Exception ex)
             {

@@ -82,7 +82,7 @@ namespace IPCCommon.Localization
         }
 
         /// <summary>
-        /// 把表中以控件名为键的文字赋给 parent 下各层子控件（不进入另一个 IPCUC，它自行处理）
+        /// 把表中以控件名为键的文字赋给 parent 下各层子控件与工具栏按钮（不进入另一个 IPCUC，它自行处理）
         /// </summary>
         internal static void ApplyTexts(Control parent, Dictionary<string, string> dict)
         {
@@ -96,6 +96,16 @@ namespace IPCCommon.Localization
                 if (dict.TryGetValue(c.Name, out text))
                 {
                     c.Text = text;
+                }
+                if (c is ToolStrip)
+                {
+                    foreach (ToolStripItem item in ((ToolStrip)c).Items)
+                    {
+                        if (item.Name != null && dict.TryGetValue(item.Name, out text))
+                        {
+                            item.Text = text;
+                        }
+                    }
                 }
                 ApplyTexts(c, dict);
             }
