@@ -12,6 +12,14 @@ namespace IPCReplay
         public static event FileDownloadTaskEventHandler TaskAdded;
 
         /// <summary>
+        /// 下载任务（Load 读入的与 AddTask 加入的）
+        /// </summary>
+        public static List<IPCFile> Tasks
+        {
+            get { return _dtask.Tasks; }
+        }
+
+        /// <summary>
         /// 从文件加载下载任务
         /// </summary>
         public static void Load()
@@ -19,7 +27,7 @@ namespace IPCReplay
             try
             {
                 // On failure the previous queue stays in place and the error is only logged.
-                _dtask = StaticRes.Deserialize<DownloadTask>(StaticRes.AppPath + @"\dt.last");
+                _dtask = StaticRes.Deserialize<DownloadTask>(System.IO.Path.Combine(StaticRes.AppPath, "dt.last"));
             }
             catch (Exception ex)
             {
@@ -35,7 +43,7 @@ namespace IPCReplay
             try
             {
                 // Errors are logged rather than thrown, so a failed save loses only the disk copy.
-                StaticRes.SerializeObj(_dtask, StaticRes.AppPath + @"\dt.last");
+                StaticRes.SerializeObj(_dtask, System.IO.Path.Combine(StaticRes.AppPath, "dt.last"));
             }
             catch (Exception ex)
             {

@@ -29,7 +29,7 @@ namespace IPCReplay
                     DateTime.TryParse(RemoteInfo.starttime,out docutTime);
                     // The name is built as folder\device_file_start.mp4, with the time written as
                     // yyyy-MM-dd-HH-mm-ss.
-                    return string.Format("{0}\\{1}_{2}_{3}.mp4",RuntimeRes.RecordFilesPathDownload,DeviceID,_remoteInfo.filename,docutTime.ToString("yyyy-MM-dd-HH-mm-ss"));                
+                    return System.IO.Path.Combine(RuntimeRes.RecordFilesPathDownload, string.Format("{0}_{1}_{2}.mp4",DeviceID,_remoteInfo.filename,docutTime.ToString("yyyy-MM-dd-HH-mm-ss")));                
                 }
                 return "";
             }

@@ -79,6 +79,7 @@ namespace IPCReplay {
 			for (int i = 0; i < ct; i++) {
 				// Index 0 is re-read each pass because removing a row shrinks SelectedRows; the
 				// count is fixed beforehand.
+				DownloadTaskMng.RemoveTask(dgvDone.SelectedRows[0].Tag as IPCFile);
 				dgvDone.Rows.Remove(dgvDone.SelectedRows[0]);
 			}
 

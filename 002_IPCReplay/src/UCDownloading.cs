@@ -286,6 +286,11 @@ namespace IPCReplay
         private bool _inited = false;
         private DataGridViewRow _rowDownloading = null;
 
+        /// <summary>
+        /// 一个文件下载完成
+        /// </summary>
+        public event FileDownloadTaskEventHandler FileDownloadFinished;
+
         public UCDownloading()
         {
             InitializeComponent();
@@ -357,6 +362,10 @@ namespace IPCReplay
                 _rowDownloading.Cells[colStatus.Index].Value = global::IPCReplay.Properties.Resources._checked;
                 _rowDownloading.Cells[colDownload.Index].Value = StrDict["strFinished"];
                 _rowDownloading = null;
+                if (FileDownloadFinished != null)
+                {
+                    FileDownloadFinished(file);
+                }
                 this.DownloadNext();
             }
             else
@@ -391,11 +400,11 @@ namespace IPCReplay
             if (e.ColumnIndex == -1 || e.RowIndex == -1)
                 return;
             IPCFile file = dgvDownloading.Rows[e.RowIndex].Tag as IPCFile;
-            // Only finished files are opened. Process.Start hands the path to the shell's default
+            // Only finished files are opened. StaticRes.OpenFile hands the path to the shell's default
             // handler for that file type.
             if (file.Status == RecordFileStatus.DownloadFinished)
             {
-                Process.Start(file.LocFileName);
+                IPCCommon.StaticRes.OpenFile(file.LocFileName);
             }
         }
 
@@ -653,15 +662,15 @@ namespace IPCReplay
                 }
                 else
                 {
-                    dgvDownloading[colDownload.Index, rowAdded].Value = StrDict["strDownloadWaiting"];
-                    dgvDownloading[colStatus.Index, rowAdded].Value = global::IPCReplay.Properties.Resources.waiting;
+                    dgvDownloading[colDownload.Index, rowAdded].Value = StrDict[file.Status == RecordFileStatus.DownloadPause ? "strPaused" : "strDownloadWaiting"];
+                    dgvDownloading[colStatus.Index, rowAdded].Value = btn;
                 }
                 dgvDownloading[colProgress.Index, rowAdded].Value = (int)progress;
                 dgvDownloading[colFileFullName.Index, rowAdded].Value = file.LocFileName;
             }
             else
             {
-                dgvDownloading[colDownload.Index, rowAdded].Value = StrDict["strDownloadWaiting"];
+                dgvDownloading[colDownload.Index, rowAdded].Value = StrDict[file.Status == RecordFileStatus.DownloadPause ? "strPaused" : "strDownloadWaiting"];
             }
             dgvDownloading.Rows[rowAdded].Tag = file;
             // A new task starts on its own only when it is the sole row in the list. Tasks added
@@ -708,6 +717,12 @@ namespace IPCReplay
         private void ClearList()
         {
             this.PauseAllDownload();
+            foreach (DataGridViewRow row in dgvDownloading.Rows)
+            {
+                IPCFile file = row.Tag as IPCFile;
+                file.Status = RecordFileStatus.None;
+                DownloadTaskMng.RemoveTask(file);
+            }
             dgvDownloading.Rows.Clear();
         }
 
@@ -838,6 +853,7 @@ namespace IPCReplay
                 // Resetting the status marks the file as no longer queued, so it is not treated as
                 // a live task if it is added again.
                 file.Status = RecordFileStatus.None;
+                DownloadTaskMng.RemoveTask(file);
             }
         }
 

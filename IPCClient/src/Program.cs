@@ -1,12 +1,15 @@
 using System;
 using System.Windows.Forms;
+using IPCCommon;
+using IPCCommon.Localization;
 using IPCEntity;
+using IPCReplay;
 using Raltebex.DBInterface;
 
 namespace IPCClient
 {
     /// <summary>
-    /// 程序入口：打开数据库，显示主窗口
+    /// 程序入口：加载配置、语言、数据库、摄像机、SDK 和下载任务，显示主窗口，退出时保存
     /// </summary>
     static class Program
     {
@@ -14,11 +17,17 @@ namespace IPCClient
         static void Main()
         {
             Application.EnableVisualStyles();
+            IPCCommon.LocalConfig.LocalConfig.Load();
+            LangMng.Init();
             DBHelper.CreateTables(new TIPCGroup(), new TIPC(), new TUser(), new TIPCLog(), new TUserLog());
-            Form main = new Form();
-            main.Text = "IPCClient";
-            main.Size = new System.Drawing.Size(1024, 720);
+            IPCSDK.Init();
+            IPCMng.Init();
+            DownloadTaskMng.Load();
+            FrmMain main = new FrmMain();
+            RuntimeRes.MainForm = main;
             Application.Run(main);
+            DownloadTaskMng.Save();
+            IPCCommon.LocalConfig.LocalConfig.Save();
         }
     }
 }
