@@ -18,6 +18,8 @@ namespace IPCClient
             Text = "IPCClient";
             Name = "FrmMain";
             Size = new System.Drawing.Size(1100, 760);
+            // 各面板按 Segoe UI 9pt（7x15）设计并按字体缩放
+            Font = new System.Drawing.Font("Segoe UI", 9F);
             TabControl tabs = new TabControl();
             tabs.Dock = DockStyle.Fill;
             AddTab(tabs, "tabiConfig", _moduleConfig.UI);

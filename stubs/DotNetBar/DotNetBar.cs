@@ -116,6 +116,24 @@ namespace DevComponents.DotNetBar
         public eButtonColor ColorTable { get; set; }
         public eDotNetBarStyle Style { get; set; }
         public Color TextColor { get { return ForeColor; } set { ForeColor = value; } }
+
+        /// <summary>
+        /// Paints the button itself: Mono leaves out the caption of a button that is low for its font.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Rectangle r = ClientRectangle;
+            e.Graphics.Clear(BackColor);
+            ControlPaint.DrawBorder(e.Graphics, r, Focused ? SystemColors.Highlight : SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            int x = 2;
+            if (Image != null)
+            {
+                e.Graphics.DrawImage(Image, x + 2, (r.Height - Image.Height) / 2, Image.Width, Image.Height);
+                x += Image.Width + 4;
+            }
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(x, 0, r.Width - x - 2, r.Height), Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
+        }
     }
 
     public class LabelX : Label
