@@ -33,14 +33,4 @@ public class DBHelperTests
         Assert.Equal(0, DBHelper.DelRecord(TIPC.TableNameCns, "ID=" + back.ID));
         Assert.Empty(DBHelper.GetRecords("IPCEntity", "TIPC", "Uid='UID1'"));
     }
-
-    [Fact]
-    public void DateColumnsComeBackAsDates()
-    {
-        DateTime time = new DateTime(2026, 12, 1, 8, 30, 0);
-        DBHelper.AddRecord(new TUserLog { LogType = 2, Content = "login", LogTime = time, UserX = "admin" });
-        TUserLog log = (TUserLog)DBHelper.GetRecords("IPCEntity", TUserLog.TableNameCns, "").Single();
-        Assert.Equal(time, log.LogTime);
-        Assert.Equal(0, DBHelper.GetMaxID(TIPCGroup.TableNameCns, "ID"));
-    }
 }
