@@ -18,8 +18,9 @@ namespace IPCClient
             Text = "IPCClient";
             Name = "FrmMain";
             Size = new System.Drawing.Size(1100, 760);
-            // 各面板按 Segoe UI 9pt（7x15）设计并按字体缩放
+            // 各面板按 Segoe UI 9pt（7x15）与深色底色设计
             Font = new System.Drawing.Font("Segoe UI", 9F);
+            BackColor = System.Drawing.Color.FromArgb(78, 86, 105);
             TabControl tabs = new TabControl();
             tabs.Dock = DockStyle.Fill;
             AddTab(tabs, "tabiConfig", _moduleConfig.UI);
@@ -33,10 +34,11 @@ namespace IPCClient
                 _moduleConfig.ExcuteOrder(ModuleOrder.YPZKUpdateConfig, new object[] { head, headType, body, bodyType })));
         }
 
-        private static void AddTab(TabControl tabs, string name, Control ui)
+        private void AddTab(TabControl tabs, string name, Control ui)
         {
             TabPage page = new TabPage(name);
             page.Name = name;
+            page.BackColor = BackColor;
             ui.Dock = DockStyle.Fill;
             page.Controls.Add(ui);
             tabs.TabPages.Add(page);
