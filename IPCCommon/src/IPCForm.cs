@@ -15,7 +15,7 @@ namespace IPCCommon
         {
             if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
             {
-                LangMng.LangChanged += OnLangChanged;
+                LangMng.Attach(this, LangMng_LangChanged);
             }
         }
 
@@ -47,27 +47,6 @@ namespace IPCCommon
             {
                 LangMng_LangChanged(this, EventArgs.Empty);
             }
-        }
-
-        private void OnLangChanged(object sender, EventArgs e)
-        {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new EventHandler(OnLangChanged), sender, e);
-            }
-            else
-            {
-                LangMng_LangChanged(sender, e);
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                LangMng.LangChanged -= OnLangChanged;
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace IPCCommon
         {
             if (LicenseManager.UsageMode != LicenseUsageMode.Designtime)
             {
-                LangMng.LangChanged += LangMng_LangChanged;
+                LangMng.Attach(this, Lang_Changing);
             }
         }
 
@@ -47,27 +47,6 @@ namespace IPCCommon
             {
                 Lang_Changing(this, EventArgs.Empty);
             }
-        }
-
-        private void LangMng_LangChanged(object sender, EventArgs e)
-        {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new EventHandler(LangMng_LangChanged), sender, e);
-            }
-            else
-            {
-                Lang_Changing(sender, e);
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                LangMng.LangChanged -= LangMng_LangChanged;
-            }
-            base.Dispose(disposing);
         }
     }
 }

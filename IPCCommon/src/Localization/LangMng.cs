@@ -82,6 +82,27 @@ namespace IPCCommon.Localization
         }
 
         /// <summary>
+        /// 每次切换语言后在 control 的界面线程上调用 hook；control 释放时退订
+        /// </summary>
+        internal static void Attach(Control control, EventHandler hook)
+        {
+            EventHandler changed = null;
+            changed = (sender, e) =>
+            {
+                if (control.InvokeRequired)
+                {
+                    control.BeginInvoke(changed, sender, e);
+                }
+                else
+                {
+                    hook(sender, e);
+                }
+            };
+            LangChanged += changed;
+            control.Disposed += (sender, e) => LangChanged -= changed;
+        }
+
+        /// <summary>
         /// 把表中以控件名为键的文字赋给 parent 下各层子控件与工具栏按钮（不进入另一个 IPCUC，它自行处理）
         /// </summary>
         internal static void ApplyTexts(Control parent, Dictionary<string, string> dict)
