@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -95,14 +94,7 @@ namespace IPCLocalRes
             {
                 return;
             }
-            try
-            {
-                Process.Start((string)dgvFiles.Rows[e.RowIndex].Tag);
-            }
-            catch (Exception ex)
-            {
-                LogHelper.Error(ex);
-            }
+            StaticRes.OpenFile((string)dgvFiles.Rows[e.RowIndex].Tag);
         }
 
         private void btnFolder_Click(object sender, EventArgs e)

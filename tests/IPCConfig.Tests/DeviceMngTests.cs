@@ -280,7 +280,7 @@ namespace IPCConfig.Tests
 
         private void DoubleClickRow(string uid, System.Action<Form> onForm)
         {
-            Dialog(() => Call(Grid, "OnCellContentDoubleClick", new DataGridViewCellEventArgs(Get<DataGridViewColumn>(_panel, "dgvColDeviceName").Index, Row(uid))), onForm);
+            Dialog(() => Call(Grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(Get<DataGridViewColumn>(_panel, "dgvColDeviceName").Index, Row(uid))), onForm);
         }
 
         private static int Handle(IPC ipc)

@@ -135,6 +135,7 @@ namespace IPCConfig.Device
                     }
                     schedulelistindex++;
                 }
+                dgvRecordPlan.Invalidate();
                 // The select-all box follows the plan. If every hour is armed it is checked, if
                 // none are it is unchecked, and if the hours are mixed it is three-state. An empty
                 // schedule list leaves both flags false, so the box ends up checked.

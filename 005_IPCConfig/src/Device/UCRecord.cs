@@ -89,6 +89,7 @@ namespace IPCConfig.Device
                     dgvRecordPlan[i, row].Style.BackColor = (value4 & (1 << i)) == 0 ? Color.White : Color.Green;
                 }
             }
+            dgvRecordPlan.Invalidate();
         }
 
         /// <summary>
