@@ -358,6 +358,41 @@ namespace IPCConfig.Tests
             }
         }
 
+        /// <summary>Every device page takes its texts from the language files: no Chinese is left in English, and back
+        /// in Chinese every text is as before.</summary>
+        [Fact]
+        public void DevicePages_SwitchToEnglishAndBack()
+        {
+            string before = LangMng.LangInfo.CurLang;
+            SuperTabControl tabs = Get<SuperTabControl>(_config, "superTabCtrlDevConfig");
+            try
+            {
+                LangMng.ChangeLanguage("zh-CN");
+                foreach (SuperTabItem tab in tabs.Tabs.OfType<SuperTabItem>())
+                {
+                    tabs.SelectedTab = tab;
+                    Application.DoEvents();
+                }
+                List<Control> all = new List<Control>();
+                Action<Control> walk = null;
+                // a combo box shows an item, which the page's code fills once
+                walk = c => { if (!(c is ComboBox)) all.Add(c); foreach (Control child in c.Controls) walk(child); };
+                walk(_config);
+                string[] chinese = all.Select(c => c.Name + ": " + c.Text).ToArray();
+
+                LangMng.ChangeLanguage("en-US");
+                Application.DoEvents();
+                Assert.Empty(all.Where(c => c.Text.Any(ch => ch >= 0x4E00 && ch <= 0x9FFF)).Select(c => c.Name + ": " + c.Text));
+                LangMng.ChangeLanguage("zh-CN");
+                Application.DoEvents();
+                Assert.Equal(chinese, all.Select(c => c.Name + ": " + c.Text));
+            }
+            finally
+            {
+                LangMng.ChangeLanguage(before);
+            }
+        }
+
         /// <summary>With no camera picked, Set shows the warning box and Get writes the message; nothing is asked.</summary>
         [Fact]
         public void NoCameraPicked_PagesGiveTheMessage()
