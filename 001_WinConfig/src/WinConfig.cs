@@ -41,11 +41,17 @@ namespace WinConfig
         public void Save(string fileName)
         {
             XmlSerializer XmlSerializerObj = new XmlSerializer(this.GetType());
-            // FileMode.Create overwrites an existing file. If Serialize throws, the stream is not
-            // closed.
+            // FileMode.Create overwrites an existing file. The stream is closed even if Serialize
+            // throws.
             Stream FileStreamObj = new FileStream(fileName, FileMode.Create);//输出文件
-            XmlSerializerObj.Serialize(FileStreamObj, this);
-            FileStreamObj.Close();
+            try
+            {
+                XmlSerializerObj.Serialize(FileStreamObj, this);
+            }
+            finally
+            {
+                FileStreamObj.Close();
+            }
         }
 
        
@@ -67,6 +73,8 @@ namespace WinConfig
             // external entities or documents while it is being read.
             ReaderSettings.DtdProcessing = DtdProcessing.Prohibit;
             ReaderSettings.XmlResolver = null;
+            // The reader owns the stream, so it is closed even if Deserialize throws.
+            ReaderSettings.CloseInput = true;
             //反序列化  
             using (XmlReader ReaderObj = XmlReader.Create(FileStreamObj, ReaderSettings))
             {

@@ -19,7 +19,7 @@ namespace IPCReplay {
 			LangDictKey = "ResReplay";
 			// Headers start from the designer text, so the localized labels are applied once at
 			// construction.
-			base.Lang_Changing(this, null);
+			Lang_Changing(this, null);
 		}
 
 		protected override void Lang_Changing(object sender, EventArgs arg) {

@@ -304,7 +304,7 @@ namespace IPCReplay
             DownloadTaskMng.TaskAdded += new FileDownloadTaskEventHandler(DownloadTaskMng_TaskAdded);
             // Called once at construction so the headers and menu texts take the current language
             // before the first language change occurs.
-            base.Lang_Changing(this, null);
+            Lang_Changing(this, null);
         }
 
         private void DownloadTaskMng_TaskAdded(IPCFile file)
@@ -354,7 +354,7 @@ namespace IPCReplay
             // A position of 100 or more is taken as completion. The row is finalised,
             // _rowDownloading is cleared, and only then is DownloadNext called, because
             // DownloadNext does nothing while a row is still marked active.
-            if (info.position >= 100)
+            if (info.position >= 100 && _rowDownloading != null)
             {
                 _rowDownloading.Cells[colProgress.Index].Value = 100;
                 IPCFile file = _rowDownloading.Tag as IPCFile;
@@ -370,8 +370,8 @@ namespace IPCReplay
             }
             else
             {
-                // A progress report can arrive after the active row has been paused, removed or
-                // cleared. In that case there is no row to update and the report is dropped.
+                // A progress or completion report can arrive after the active row has been paused,
+                // removed or cleared. In that case there is no row to update and the report is dropped.
                 if (_rowDownloading != null)
                 {
                     _rowDownloading.Cells[colProgress.Index].Value = info.position;
@@ -567,9 +567,8 @@ namespace IPCReplay
                     break;
                 case RecordFileStatus.DownloadWaiting:
                     menuiDownload.Text = StrDict["strPause"];
-                    // A Waiting file can be acted on from the menu only while no download is
-                    // active. The menu item triggers DownloadSelected, not a pause.
-                    menuiDownload.Enabled = _rowDownloading == null;
+                    // Like the Pause button, the menu item takes a Waiting file out of the queue.
+                    menuiDownload.Enabled = true;
                     break;
                 case RecordFileStatus.DownloadFinished:
                     menuiDownload.Text = StrDict["strDownload"];
@@ -586,7 +585,12 @@ namespace IPCReplay
 
         private void menuiDownload_Click(object sender, EventArgs e)
         {
-            DownloadSelected();
+            // The item reads Pause for a Downloading or Waiting file, and Download otherwise.
+            RecordFileStatus status = (dgvDownloading.SelectedRows[0].Tag as IPCFile).Status;
+            if (status == RecordFileStatus.Downloading || status == RecordFileStatus.DownloadWaiting)
+                btnPause_Click(sender, e);
+            else
+                DownloadSelected();
         }
 
         private void menuiFolder_Click(object sender, EventArgs e)
@@ -673,8 +677,9 @@ namespace IPCReplay
                 dgvDownloading[colDownload.Index, rowAdded].Value = StrDict[file.Status == RecordFileStatus.DownloadPause ? "strPaused" : "strDownloadWaiting"];
             }
             dgvDownloading.Rows[rowAdded].Tag = file;
-            // A new task starts on its own only when it is the sole row in the list. Tasks added
-            // behind existing ones stay waiting until DownloadNext reaches them.
+            // A new task starts on its own when it is the sole row in the list. Tasks added
+            // behind existing ones wait for DownloadNext, which is called at once when start is
+            // asked and no row is downloading.
             if (dgvDownloading.Rows.Count == 1)
             {
                 dgvDownloading.Rows[0].Selected = true;
@@ -688,6 +693,10 @@ namespace IPCReplay
                     dgvDownloading[colDownload.Index, rowAdded].Value = StrDict["strDownloading"];
                     dgvDownloading.Rows[rowAdded].Selected = true;
                 }
+            }
+            else if (start)
+            {
+                this.DownloadNext();
             }
         }
 
@@ -838,6 +847,7 @@ namespace IPCReplay
             int cnt = dgvDownloading.SelectedRows.Count;
             if (cnt < 1)
                 return;
+            bool downloading = _rowDownloading != null;
             for (int i = 0; i < cnt; i++)
             {
                 IPCFile file = dgvDownloading.SelectedRows[0].Tag as IPCFile;
@@ -855,6 +865,9 @@ namespace IPCReplay
                 file.Status = RecordFileStatus.None;
                 DownloadTaskMng.RemoveTask(file);
             }
+            // A freed slot goes to the next Waiting row, as after a pause.
+            if (downloading)
+                this.DownloadNext();
         }
 
         private void OpenFilePathSelected()

@@ -368,10 +368,6 @@ namespace IPCReplay
 				lblQueryResult.Text = "";
 				lblQueryResult.ForeColor = Color.White;
 				IPC selectedIPC = comboTreeIPC.SelectedNode.Tag as IPC;
-				// The device is remembered for the rows built later, which use its GUID for local
-				// file names and its status for downloads, even if the tree selection changes
-				// meanwhile.
-				ipcCurSearch = selectedIPC;
 				if (!selectedIPC.Connected)
 				{
 					if (MsgBox.YesNo(LangMng.StrDictPublic["msgAskConnectDevice"]) != DialogResult.Yes)
@@ -388,6 +384,10 @@ namespace IPCReplay
 						}
 					}
 				}
+				// The device is remembered for the rows built later, which use its GUID for local
+				// file names and its status for downloads, even if the tree selection changes
+				// meanwhile. It changes only with the grid, once the search goes ahead.
+				ipcCurSearch = selectedIPC;
 				this.dgvFiles.Rows.Clear();
 				this.lblQueryResult.Text = "";
 				this.circularProgress1.IsRunning = true;

@@ -102,11 +102,11 @@ namespace IPCConfig
             }
 
             // Compared before the entity is overwritten below, so it reflects whether the
-            // connection settings changed. A name-only edit leaves it false and the device is not
-            // reconnected.
+            // connection settings (the UID among them) changed. A name-only edit leaves it false and
+            // the device is not reconnected.
             bool isNetSet = _ipc.Entity.IP != this.txbIP.Text.Trim() || _ipc.Entity.Port.ToString() != this.txbPort.Text.Trim()
                 || _ipc.Entity.UserName != this.txbUser.Text.Trim() || _ipc.Entity.Pwd != txbPwd.Text.Trim()
-                || _ipc.Entity.UIDValid != (this.chkbDID.Checked ? 1 : 0);
+                || _ipc.Entity.UIDValid != (this.chkbDID.Checked ? 1 : 0) || _ipc.Entity.Uid != this.txbUID.Text.Trim();
 
             string ipOld = _ipc.Entity.IP;
             string nameOld = _ipc.Entity.Namex;
@@ -123,8 +123,7 @@ namespace IPCConfig
             _ipc.Entity.IP = this.txbIP.Text.Trim();
             _ipc.Entity.Uid = this.txbUID.Text.Trim();
             _ipc.Entity.Pwd = this.txbPwd.Text.Trim();
-            // Validation does not check that the port is numeric. Only an empty port is replaced
-            // with "0", so other non-numeric text makes int.Parse throw here.
+            // ValidateData has made the port a number.
             _ipc.Entity.Port = int.Parse(this.txbPort.Text.Trim());
             _ipc.Entity.UserName = this.txbUser.Text.Trim();
  
@@ -184,6 +183,12 @@ namespace IPCConfig
                     _ipc.Entity.Pwd = this.txbPwd.Text.Trim();
                     _ipc.Entity.Port = int.Parse(this.txbPort.Text.Trim());
                     _ipc.Entity.UserName = this.txbUser.Text.Trim();
+                    if (uidOld != _ipc.GUID)
+                    {
+                        // The camera list is keyed by the UID.
+                        IPCCommon.IPCMng.DictIPC.Remove(uidOld);
+                        IPCCommon.IPCMng.AddIPC(_ipc, false);
+                    }
 
                     if (isNetSet)
                     {
@@ -238,12 +243,17 @@ namespace IPCConfig
                     IPCCommon.MsgBox.Warning(StrDict["msgIPEmpty"]);
                     res = false;
                 }
-                if (this.txbPort.Text.Trim() == "")
-                {
-                    // When DID is unchecked, an empty port is written back to the text box as "0"
-                    // before saving.
-                    this.txbPort.Text = "0";
-                }
+            }
+            if (this.txbPort.Text.Trim() == "")
+            {
+                // An empty port is written back to the text box as "0" before saving.
+                this.txbPort.Text = "0";
+            }
+            int port;
+            if (!int.TryParse(this.txbPort.Text.Trim(), out port))
+            {
+                IPCCommon.MsgBox.Warning(LangMng.StrDictPublic["msgValueInvalid"]);
+                res = false;
             }
 
             // The UID is checked against registered devices even when DID is unchecked. An edit

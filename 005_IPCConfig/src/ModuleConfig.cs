@@ -26,6 +26,7 @@ namespace IPCConfig
                 frm.IsNew = true;
                 frm.Group = gp;
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else if (order == ModuleOrder.SBYHBJZ)
             {
@@ -43,6 +44,7 @@ namespace IPCConfig
                     frm.Group = gpe;
 
                 frm.ShowDialog();
+                frm.Dispose();
             }
 
         }

@@ -235,13 +235,15 @@ namespace IPCConfig
                     // entry was registered.
                     rkrun.DeleteValue("ipcClient", false);  
                 }
-                // Any registry failure is swallowed, so the config flag may be saved while the Run
-                // entry stays unchanged.
                 rk.Close();  
             }
-            catch (Exception)
+            catch (Exception ex)
             {  
+                // The config flag is saved, but the Run entry stays unchanged: the user is told.
+                LogHelper.Error(ex);
+                MsgBox.Warning(ex.Message);
             }  
+            rkrun.Close();
         }  
     }
 }

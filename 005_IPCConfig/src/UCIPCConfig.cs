@@ -342,9 +342,9 @@ namespace IPCConfig
                     // starts.
                     System.Threading.Thread.Sleep(3000);
                     bool reconnectflag = false;
-                    // Compares the first user against the stored login. Any difference in either
-                    // the name or the password triggers a logout and reconnect.
-                    if ((info.userlist[0].name != _ipc.Entity.UserName || info.userlist[0].password != _ipc.Entity.Pwd))
+                    // Compares the login user's slot (its UserType) against the stored login. Any
+                    // difference in either the name or the password triggers a logout and reconnect.
+                    if ((info.userlist[_ipc.UserType].name != _ipc.Entity.UserName || info.userlist[_ipc.UserType].password != _ipc.Entity.Pwd))
                     {//修改了当前登陆的用户名和密码
                         reconnectflag = true;
                         // Logout is started before the stored credentials are overwritten, and
@@ -352,8 +352,8 @@ namespace IPCConfig
                         // new values.
                         IPCMng.LogoutIPCAsyn(_ipc);
                     }
-                    _ipc.Entity.UserName = info.userlist[0].name;
-                    _ipc.Entity.Pwd = info.userlist[0].password;
+                    _ipc.Entity.UserName = info.userlist[_ipc.UserType].name;
+                    _ipc.Entity.Pwd = info.userlist[_ipc.UserType].password;
 
                     if (reconnectflag)
                     {

@@ -53,7 +53,7 @@ namespace IPCConfig
             else
             {
                 // The SDK reports the payload format; JSON and XML use different deserializers and
-                // any other type leaves result null.
+                // any other type leaves result null, shown as an empty list.
                 XmlSearchDeviceResult result = null;
                 if (eType == XmlDataType.XML_BINARY)
                 {
@@ -67,7 +67,7 @@ namespace IPCConfig
 
                 // The list goes to ShowDevicesResult as is, which reads its Count, so an empty
                 // result must still carry a list object.
-                ShowDevicesResult(result.DeviceList);
+                ShowDevicesResult(result == null ? new List<IPCDriver.Xml.Device>() : result.DeviceList);
             }
            
         }
@@ -557,6 +557,7 @@ namespace IPCConfig
                     ipc.Entity.Uid = tUid;
                     ipc.Entity.UIDValid = tUIDValid;
                     ipc.Entity.UserName = tUserName;
+                    ipc.Entity.GroupID = gID;
                     StaticRes.PrintMsg(this, "修改IPC失败！", true);
                 }
             }

@@ -19,6 +19,7 @@ namespace IPCConfig
         #region 属性
         List<TUser> _users = new List<TUser>();//用户对象列表
         EditMode _mode = EditMode.None;//编辑状态,为None时只有查询功能
+        ListViewItem _itemEdit = null;//正在编辑的用户项
 
         //自定义验证
         //用户名自定义
@@ -65,7 +66,8 @@ namespace IPCConfig
         //密码自定义
         void customValidatorPwd_ValidateValue(object sender, ValidateValueEventArgs e)
         {
-            if (txbPwd.Text.Trim() == "")
+            // An empty password on edit keeps the stored one.
+            if (txbPwd.Text.Trim() == "" && _mode != EditMode.Edit)
             {
                 customValidatorPwd.ErrorMessage = StrDict["msgPwdEmpty"];
                 e.IsValid = false;
@@ -122,9 +124,11 @@ namespace IPCConfig
         private void btnEdit_Click(object sender, EventArgs e)
         {
             _mode = EditMode.Edit;
-            var user = lvUsers.SelectedItems[0].Tag as TUser;
+            _itemEdit = lvUsers.SelectedItems[0];
+            var user = _itemEdit.Tag as TUser;
             txbUser.Text = user.UserName;
-            txbPwd.Text = user.LoginPwd;
+            // Only a hash of the password is stored, so the box starts empty.
+            txbPwd.Text = "";
             txbPwdAnswer.Text = user.Answer;
             cbPwdQuestion.SelectedIndex = user.QuestionID;
             cbUserType.SelectedIndex = user.UserType;
@@ -253,7 +257,7 @@ namespace IPCConfig
                 theUser.UserType = cbUserType.SelectedIndex;
                 theUser.QuestionID = cbPwdQuestion.SelectedIndex;
                 theUser.Answer = txbPwdAnswer.Text.Trim();
-                theUser.LoginPwd = txbPwd.Text.Trim();
+                theUser.LoginPwd = HashPwd(txbPwd.Text.Trim());
                 int e1 = DBHelper.AddRecord(theUser);
                 if (e1 == 1)
                 {
@@ -272,19 +276,20 @@ namespace IPCConfig
             if (_mode == EditMode.Edit)
             {
                 if (!superValidator1.Validate()) return;
-                TUser user = lvUsers.SelectedItems[0].Tag as TUser;
+                TUser user = _itemEdit.Tag as TUser;
                 user.UserType = cbUserType.SelectedIndex;
                 user.QuestionID = cbPwdQuestion.SelectedIndex;
                 user.Answer = txbPwdAnswer.Text.Trim();
-                user.LoginPwd = txbPwd.Text.Trim();
+                if (txbPwd.Text.Trim() != "")
+                    user.LoginPwd = HashPwd(txbPwd.Text.Trim());
                 txbUser.Text = user.UserName;
                 int ef = DBHelper.ModifyRecord(user);
                 if (ef == 1)
                 {
-                    lvUsers.SelectedItems[0].SubItems[0].Text = user.UserName;
-                    lvUsers.SelectedItems[0].SubItems[1].Text = GetUserTypeByID(user.UserType);
-                    lvUsers.SelectedItems[0].SubItems[2].Text = GetQuestionByID(user.QuestionID);
-                    lvUsers.SelectedItems[0].SubItems[3].Text = user.Answer;
+                    _itemEdit.SubItems[0].Text = user.UserName;
+                    _itemEdit.SubItems[1].Text = GetUserTypeByID(user.UserType);
+                    _itemEdit.SubItems[2].Text = GetQuestionByID(user.QuestionID);
+                    _itemEdit.SubItems[3].Text = user.Answer;
                     pnlConfig.Visible = false;
                     _mode = EditMode.None;
                 }
@@ -314,6 +319,15 @@ namespace IPCConfig
             }
         }
         #endregion
+
+        //登录密码只存加盐的散列（PBKDF2-SHA256）：盐:散列，均为 Base64
+        static string HashPwd(string pwd)
+        {
+            using (var kdf = new System.Security.Cryptography.Rfc2898DeriveBytes(pwd, 16, 10000, System.Security.Cryptography.HashAlgorithmName.SHA256))
+            {
+                return Convert.ToBase64String(kdf.Salt) + ":" + Convert.ToBase64String(kdf.GetBytes(32));
+            }
+        }
 
         //编辑用户模式
         enum EditMode

@@ -95,6 +95,12 @@ namespace IPCConfig.Tests
             Click(_panel, "btnSaveAll");
             Assert.Equal(Text("UCIPCMng", "msgSelecteUnSaved"), Get<Label>(_panel, "lblMsg").Text);
             Assert.Equal(2, Count(TIPC.TableNameCns, ""));
+
+            // 结果的类型不是 XML：列表为空，搜索结束
+            Click(_panel, "btnSearchOnNet");
+            Call(_panel, "IPCSDK_DeviceSearchResultCallbackEvent", "", (IPCDriver.XmlDataType)2, 0, 0);
+            Assert.Equal(0, Grid.Rows.Count);
+            Assert.True(Get<Control>(_panel, "btnSearchOnNet").Enabled);
         }
 
         [Fact]
@@ -330,6 +336,16 @@ namespace IPCConfig.Tests
             });
             Assert.True(Ui.WaitFor(() => store.Connected));
             Assert.NotEqual(handle, Handle(store));
+
+            // 只改设备ID：断开并按新ID重连（IPC100003 的密码不同，连不上）
+            DoubleClickRow("IPC100002", f =>
+            {
+                Get<TextBoxX>(f, "txbUID").Text = "IPC100003";
+                Click(f, "btnOK");
+            });
+            Assert.True(Ui.WaitFor(() => !store.Connected));
+            Assert.Same(store, IPCMng.GetIPC("IPC100003"));
+            Assert.Null(IPCMng.GetIPC("IPC100002"));
         }
 
         [Fact]
@@ -346,10 +362,13 @@ namespace IPCConfig.Tests
                 Get<CheckBoxX>(f, "chkbDID").Checked = true;
                 Get<TextBoxX>(f, "txbUID").Text = "IPC100001";
                 Click(f, "btnOK");
+                Get<TextBoxX>(f, "txbUID").Text = "IPC100003";
+                Get<TextBoxX>(f, "txbPort").Text = "abc";
+                Click(f, "btnOK");
                 Assert.Equal(DialogResult.None, f.DialogResult);
                 Click(f, "btnCancel");
             });
-            Assert.Equal(new[] { Text("FrmIPCEdit", "msgIPCNameEmpty"), Text("FrmIPCEdit", "msgIPEmpty"), LangMng.StrDictPublic["msgDeviceIDUsed"] }, Ui.Messages);
+            Assert.Equal(new[] { Text("FrmIPCEdit", "msgIPCNameEmpty"), Text("FrmIPCEdit", "msgIPEmpty"), LangMng.StrDictPublic["msgDeviceIDUsed"], LangMng.StrDictPublic["msgValueInvalid"] }, Ui.Messages);
             Assert.Null(IPCMng.GetIPC("IPC100003"));
             Assert.Equal(1, Count(TIPC.TableNameCns, ""));
         }

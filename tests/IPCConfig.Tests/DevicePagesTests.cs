@@ -234,6 +234,11 @@ namespace IPCConfig.Tests
             DataGridView aps = Get<DataGridView>(wifi, "dgvWifiAps");
             Assert.True(Ui.WaitFor(() => Applied(DeviceConfigType.WIFICFG_WIFILIST) > 0), "Wi-Fi: no access point list");
             Assert.Equal(new[] { "Office-2.4G", "Warehouse", "Guest" }, aps.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            // 安全方式未知的热点：只取其名称
+            ((Ap)aps.Rows[2].Tag).security = 9;
+            aps.ClearSelection();
+            aps.Rows[2].Selected = true;
+            Assert.Equal("Guest", Get<TextBoxX>(wifi, "txbSSID").Text);
             Get<CheckBoxX>(wifi, "chkbEnable").Checked = true;
             Get<TextBoxX>(wifi, "txbSSID").Text = "Warehouse";
             Get<ComboBoxEx>(wifi, "cbAuthWay").SelectedIndex = 4;
@@ -297,6 +302,28 @@ namespace IPCConfig.Tests
             Assert.Equal("admin456", Get<TextBoxX>(users, "txbPwd").Text);
         }
 
+        /// <summary>Logged in with the user of slot 2, a new password there logs in again as that user.</summary>
+        [Fact]
+        public void UsersPage_LoginUserInSlot2_KeepsItsLogin()
+        {
+            Pick();
+            Control users = Open("tabiDeviceUsers", "_ucUsers", DeviceConfigType.USERCFG);
+            Get<TextBoxX>(users, "txbUser2").Text = "operator";
+            Get<TextBoxX>(users, "txbPwd2").Text = "op1";
+            Store(users);
+            IPCSDK.CloseDevice(_ipc);
+            _ipc.Entity.UserName = "operator";
+            _ipc.Entity.Pwd = "op1";
+            Assert.Equal(ErrorCode.Ecode_Success, IPCSDK.OpenDevice(_ipc));
+            Refresh(users, DeviceConfigType.USERCFG);
+            Assert.Equal(1, _ipc.UserType);
+            Get<TextBoxX>(users, "txbPwd2").Text = "op2";
+            int login = Handle();
+            Store(users);
+            Assert.Equal(new[] { "operator", "op2" }, new[] { Row().UserName, Row().Pwd });
+            Assert.True(Ui.WaitFor(() => _ipc.Connected && Handle() != login), "not logged in again with the new password");
+        }
+
         /// <summary>The login user's slot in a three-entry user list gives its type; slot 0 wins; another count leaves it.</summary>
         [Fact]
         public void UserListReply_SetsTheLoginUserType()
@@ -345,6 +372,21 @@ namespace IPCConfig.Tests
             Assert.Equal(System.Drawing.Color.Green, plan[23, 6].Style.BackColor);
             Assert.Equal(System.Drawing.Color.White, plan[22, 6].Style.BackColor);
             Assert.True(Get<CheckBoxX>(alarm, "chkbSelectAll").ThreeState);
+
+            // 切换语言后设置：计划不变
+            string lang = LangMng.LangInfo.CurLang;
+            try
+            {
+                LangMng.ChangeLanguage(lang == "en-US" ? "zh-CN" : "en-US");
+                Store(alarm);
+                Refresh(alarm, DeviceConfigType.ALARMOUTCFG);
+                days = new XmlAlarm().DeserializeByXml(_bodies[DeviceConfigType.ALARMOUTCFG]).schedulelist.schedulelist;
+                Assert.Equal(new[] { 1, 0, 0xFFFFFF, 0, 0, 0, 1 << 23 }, days.Select(d => d.value4));
+            }
+            finally
+            {
+                LangMng.ChangeLanguage(lang);
+            }
         }
 
         private static void Clear(DataGridView plan)

@@ -16,6 +16,16 @@ namespace IPCConfig.Tests
             return DBHelper.GetRecords(typeof(TUser).Namespace, TUser.TableNameCns, "UserName='" + name + "'").Cast<TUser>().SingleOrDefault();
         }
 
+        /// <summary>True when stored is "salt:hash" (Base64) of pwd, PBKDF2-SHA256 with 10000 rounds.</summary>
+        private static bool IsHashOf(string stored, string pwd)
+        {
+            string[] parts = stored.Split(':');
+            using (var kdf = new System.Security.Cryptography.Rfc2898DeriveBytes(pwd, System.Convert.FromBase64String(parts[0]), 10000, System.Security.Cryptography.HashAlgorithmName.SHA256))
+            {
+                return System.Convert.ToBase64String(kdf.GetBytes(32)) == parts[1];
+            }
+        }
+
         [Fact]
         public void UsersAreListedAddedEditedAndDeletedButNeverTheLoggedInOne()
         {
@@ -47,20 +57,31 @@ namespace IPCConfig.Tests
                 Get<TextBoxX>(panel, "txbPwdAnswer").Text = "Blue";
                 Click(panel, "btnOK");
                 TUser op1 = User("op1");
-                Assert.Equal(new object[] { "x", 1, 2, "Blue" }, new object[] { op1.LoginPwd, op1.UserType, op1.QuestionID, op1.Answer });
+                Assert.Equal(new object[] { 1, 2, "Blue" }, new object[] { op1.UserType, op1.QuestionID, op1.Answer });
+                Assert.True(IsHashOf(op1.LoginPwd, "x"));
                 Assert.Equal("op1", list.Items[2].Text);
                 Assert.False(Get<Panel>(panel, "pnlConfig").Visible);
 
-                // 编辑：用户名不可改
+                // 编辑：用户名不可改，密码不回显，留空则不变；另选一行后确定，改的仍是所编辑的用户
                 list.Items[2].Selected = true;
                 Click(panel, "btnEdit");
                 Assert.False(user.Enabled);
-                Assert.Equal("x", pwd.Text);
+                Assert.Equal("", pwd.Text);
+                Get<ComboBoxEx>(panel, "cbUserType").SelectedIndex = 0;
+                Click(panel, "btnOK");
+                Assert.True(IsHashOf(User("op1").LoginPwd, "x"));
+                list.Items[2].Selected = true;
+                Click(panel, "btnEdit");
                 pwd.Text = "y";
                 Get<ComboBoxEx>(panel, "cbUserType").SelectedIndex = 2;
+                list.Items[2].Selected = false;
+                list.Items[1].Selected = true;
                 Click(panel, "btnOK");
-                Assert.Equal("y", User("op1").LoginPwd);
+                Assert.True(IsHashOf(User("op1").LoginPwd, "y"));
+                Assert.Equal(2, User("op1").UserType);
+                Assert.Equal("guest", User("guest").LoginPwd);
                 Assert.Equal(Text("UserTypes", "2"), list.Items[2].SubItems[1].Text);
+                list.Items[1].Selected = false;
 
                 // 删除：当前登录的用户不删除也不询问；其他用户先询问
                 list.Items[0].Selected = true;

@@ -118,10 +118,17 @@ namespace IPCReplay.Tests
         {
             using (Start s = new Start())
             {
+                // Declined: the results of the last search stay those of their camera.
+                Search(s, s.Front, Today.AddDays(-5), Today);
                 Ui.Messages.Clear();
+                Ui.Run(() => ClickSearch(s, s.Warehouse, "cbiTime1Month", Today, Today), DialogResult.No);
+                Assert.False(s.Warehouse.Connected);
+                Download(s, 0);
+                Assert.Equal("IPC100001", Task(s, 0).DeviceID);
+
                 Ui.Run(() => ClickSearch(s, s.Warehouse, "cbiTime1Month", Today, Today), DialogResult.Yes);
 
-                Assert.Equal(new[] { Pub["msgAskConnectDevice"] }, Ui.Messages);
+                Assert.Equal(new[] { Pub["msgAskConnectDevice"], Pub["msgAskConnectDevice"] }, Ui.Messages);
                 Assert.True(s.Warehouse.Connected);
                 Assert.True(Ui.WaitFor(() => !s.Query.Querying));
                 // IPC100002_0002 is from three days ago; IPC100002_0001 from 06:15 today.
@@ -188,8 +195,12 @@ namespace IPCReplay.Tests
                 Download(s, 1);
                 IPCFile file = Task(s, 0);
                 Assert.True(Ui.WaitFor(() => file.Status == RecordFileStatus.DownloadFinished, 10000));
+                // Queued behind the finished row with nothing downloading, a file starts at once.
+                Download(s, 0);
+                Assert.Equal(RecordFileStatus.Downloading, Task(s, 1).Status);
 
                 DataGridView done = Start.Field<DataGridView>(s.Done, "dgvDone");
+                Assert.Equal(Res["strFileName"], Start.Field<DataGridViewColumn>(s.Done, "colFileName").HeaderText);
                 Assert.Equal(new object[] { Res["strFileTypeRecord"], "IPC100001_0002.h264", "0.13MB" },
                     done.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 Start.Select(done, 0);
@@ -284,6 +295,27 @@ namespace IPCReplay.Tests
         }
 
         [Fact]
+        public void TheRowMenuPausesADownloadingOrWaitingFile()
+        {
+            using (Start s = new Start())
+            {
+                Search(s, s.Front, Today.AddDays(-5), Today);
+                Download(s, 0);
+                Download(s, 1);
+                IPCFile first = Task(s, 0), second = Task(s, 1);
+                foreach (IPCFile file in new[] { second, first })
+                {
+                    Start.Select(DownloadList(s), file == first ? 0 : 1);
+                    Start.Call(s.Downloading, "menuDownloadList_Opening", null, new System.ComponentModel.CancelEventArgs());
+                    Assert.Equal(Res["strPause"], Start.Field<ToolStripMenuItem>(s.Downloading, "menuiDownload").Text);
+                    Start.Field<ToolStripMenuItem>(s.Downloading, "menuiDownload").PerformClick();
+                    Assert.Equal(RecordFileStatus.DownloadPause, file.Status);
+                }
+                Assert.False(s.Downloading.Downloading);
+            }
+        }
+
+        [Fact]
         public void RemoveAndClearTakeTasksOffTheQueue()
         {
             using (Start s = new Start())
@@ -301,6 +333,7 @@ namespace IPCReplay.Tests
                 Start.Click(s.Downloading, "btnDel");
                 Assert.Equal(1, DownloadList(s).Rows.Count);
                 Assert.DoesNotContain(first, DownloadTaskMng.Tasks);
+                Assert.NotEqual(RecordFileStatus.DownloadWaiting, Task(s, 0).Status);
                 // Removed, it can be queued again from the results.
                 Download(s, 0);
                 Assert.Equal(2, DownloadList(s).Rows.Count);
@@ -309,6 +342,8 @@ namespace IPCReplay.Tests
                 Start.Click(s.Downloading, "btnClear");
                 Assert.Equal(0, DownloadList(s).Rows.Count);
                 Assert.Empty(DownloadTaskMng.Tasks);
+                // A completion report of the cleared download is dropped.
+                Start.Call(s.Downloading, "IPCSDK_DownloadCallbackEvent", "<XmlDownloadPosition><position>100</position></XmlDownloadPosition>", IPCDriver.XmlDataType.XML_TEXTORBASE64, 0, 0);
             }
         }
     }

@@ -62,14 +62,15 @@ namespace IPCConfig.Device
             #endregion
             #region 切换语言布防计划列头
 
-            // The rows are cleared and re-added so that RowsAdded sets the day headers again in
-            // the new language. Cell colours are lost in the process, so the plan needs
-            // UpdateConfig to show it again.
-            dgvRecordPlan.Rows.Clear();
+            // The rows are added once; later RowsAdded sets the day headers again in the new
+            // language, and the cell colours (the plan) are kept.
             for (int i = 0; i < 7; i++)
             {
-                //加入空白行
-                dgvRecordPlan.Rows.Add();
+                if (dgvRecordPlan.Rows.Count < 7)
+                    //加入空白行
+                    dgvRecordPlan.Rows.Add();
+                else
+                    dgvRecordPlan_RowsAdded(dgvRecordPlan, new DataGridViewRowsAddedEventArgs(i, 1));
             } 
             #endregion
         }
@@ -137,9 +138,9 @@ namespace IPCConfig.Device
                 }
                 dgvRecordPlan.Invalidate();
                 // The select-all box follows the plan. If every hour is armed it is checked, if
-                // none are it is unchecked, and if the hours are mixed it is three-state. An empty
-                // schedule list leaves both flags false, so the box ends up checked.
-                if (!zero)
+                // none are (or the schedule list is empty) it is unchecked, and if the hours are
+                // mixed it is three-state, shown as indeterminate.
+                if (!zero && one)
                 {
                     // Setting Checked fires chkbSelectAll_CheckedChanged, which repaints every
                     // cell the same colour. That only agrees with the plan because this branch
@@ -153,6 +154,7 @@ namespace IPCConfig.Device
                 else
                 {
                     chkbSelectAll.ThreeState = true;
+                    chkbSelectAll.CheckState = CheckState.Indeterminate;
                 }
             }
             catch (Exception ex)

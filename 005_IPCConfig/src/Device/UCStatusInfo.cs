@@ -41,7 +41,7 @@ namespace IPCConfig.Device
 
             // The text boxes keep their placeholder text in the designer and start blank at run
             // time.
-            if (!this.DesignMode)
+            if (System.ComponentModel.LicenseManager.UsageMode != System.ComponentModel.LicenseUsageMode.Designtime)
             {
                 txbAlarmStatus.Text = "";
                 txbAppVer.Text = "";

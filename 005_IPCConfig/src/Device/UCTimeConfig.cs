@@ -168,6 +168,10 @@ namespace IPCConfig.Device
             {
                 components.Dispose();
             }
+            if (disposing && _timer != null)
+            {
+                _timer.Dispose();
+            }
             base.Dispose(disposing);
         }
 

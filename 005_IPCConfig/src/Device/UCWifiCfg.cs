@@ -249,13 +249,15 @@ namespace IPCConfig.Device
             }
 
             // Picking an access point overwrites the SSID, channel, mode and auth type the user
-            // may have entered; security is used directly as an index into cbAuthWay.
+            // may have entered; security is used directly as an index into cbAuthWay, and an unknown
+            // one leaves the auth type as it is.
             _apSelected = dgvWifiAps.SelectedRows[0].Tag as Ap;
 
             txbSSID.Text = _apSelected.ssid;
             this._channel = _apSelected.channel;
             this._mode = _apSelected.mode;
-            cbAuthWay.SelectedIndex = _apSelected.security;
+            if (_apSelected.security >= 0 && _apSelected.security < cbAuthWay.Items.Count)
+                cbAuthWay.SelectedIndex = _apSelected.security;
         }
 
         private void cbAuthWay_SelectedIndexChanged(object sender, EventArgs e)
