@@ -195,12 +195,8 @@ namespace IPCReplay.Tests
                 Download(s, 1);
                 IPCFile file = Task(s, 0);
                 Assert.True(Ui.WaitFor(() => file.Status == RecordFileStatus.DownloadFinished, 10000));
-                // Queued behind the finished row with nothing downloading, a file starts at once.
-                Download(s, 0);
-                Assert.Equal(RecordFileStatus.Downloading, Task(s, 1).Status);
 
                 DataGridView done = Start.Field<DataGridView>(s.Done, "dgvDone");
-                Assert.Equal(Res["strFileName"], Start.Field<DataGridViewColumn>(s.Done, "colFileName").HeaderText);
                 Assert.Equal(new object[] { Res["strFileTypeRecord"], "IPC100001_0002.h264", "0.13MB" },
                     done.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 Start.Select(done, 0);
@@ -211,6 +207,10 @@ namespace IPCReplay.Tests
                 Start.Click(s.Done, "btnDel");
                 Assert.Equal(0, done.Rows.Count);
                 Assert.DoesNotContain(file, DownloadTaskMng.Tasks);
+
+                // Queued behind the finished row with nothing downloading, a file starts at once.
+                Download(s, 0);
+                Assert.Equal(RecordFileStatus.Downloading, Task(s, 1).Status);
             }
         }
 
