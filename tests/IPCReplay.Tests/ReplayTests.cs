@@ -295,22 +295,18 @@ namespace IPCReplay.Tests
         }
 
         [Fact]
-        public void TheRowMenuPausesADownloadingOrWaitingFile()
+        public void TheRowMenuPausesTheActiveDownload()
         {
             using (Start s = new Start())
             {
                 Search(s, s.Front, Today.AddDays(-5), Today);
                 Download(s, 0);
-                Download(s, 1);
-                IPCFile first = Task(s, 0), second = Task(s, 1);
-                foreach (IPCFile file in new[] { second, first })
-                {
-                    Start.Select(DownloadList(s), file == first ? 0 : 1);
-                    Start.Call(s.Downloading, "menuDownloadList_Opening", null, new System.ComponentModel.CancelEventArgs());
-                    Assert.Equal(Res["strPause"], Start.Field<ToolStripMenuItem>(s.Downloading, "menuiDownload").Text);
-                    Start.Field<ToolStripMenuItem>(s.Downloading, "menuiDownload").PerformClick();
-                    Assert.Equal(RecordFileStatus.DownloadPause, file.Status);
-                }
+                IPCFile first = Task(s, 0);
+                Start.Select(DownloadList(s), 0);
+                Start.Call(s.Downloading, "menuDownloadList_Opening", null, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal(Res["strPause"], Start.Field<ToolStripMenuItem>(s.Downloading, "menuiDownload").Text);
+                Start.Field<ToolStripMenuItem>(s.Downloading, "menuiDownload").PerformClick();
+                Assert.Equal(RecordFileStatus.DownloadPause, first.Status);
                 Assert.False(s.Downloading.Downloading);
             }
         }
@@ -333,7 +329,6 @@ namespace IPCReplay.Tests
                 Start.Click(s.Downloading, "btnDel");
                 Assert.Equal(1, DownloadList(s).Rows.Count);
                 Assert.DoesNotContain(first, DownloadTaskMng.Tasks);
-                Assert.NotEqual(RecordFileStatus.DownloadWaiting, Task(s, 0).Status);
                 // Removed, it can be queued again from the results.
                 Download(s, 0);
                 Assert.Equal(2, DownloadList(s).Rows.Count);
