@@ -23,13 +23,13 @@ namespace IPCReplay
                 // RemoteInfo is not checked for null here.
                 if (IPCMng.DictIPC.ContainsKey(_deviceid))
                 {
-                    DateTime docutTime = DateTime.Now;
+                    DateTime startTime = DateTime.Now;
                     // When the start time cannot be parsed, TryParse sets the value to
                     // DateTime.MinValue, so the DateTime.Now above never reaches the name.
-                    DateTime.TryParse(RemoteInfo.starttime,out docutTime);
+                    DateTime.TryParse(RemoteInfo.starttime,out startTime);
                     // The name is built as folder\device_file_start.mp4, with the time written as
                     // yyyy-MM-dd-HH-mm-ss.
-                    return System.IO.Path.Combine(RuntimeRes.RecordFilesPathDownload, string.Format("{0}_{1}_{2}.mp4",DeviceID,_remoteInfo.filename,docutTime.ToString("yyyy-MM-dd-HH-mm-ss")));                
+                    return System.IO.Path.Combine(RuntimeRes.RecordFilesPathDownload, string.Format("{0}_{1}_{2}.mp4",DeviceID,_remoteInfo.filename,startTime.ToString("yyyy-MM-dd-HH-mm-ss")));                
                 }
                 return "";
             }

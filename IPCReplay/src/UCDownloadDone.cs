@@ -35,11 +35,11 @@ namespace IPCReplay {
 
 			dgvDone.Rows.Add();
 
-			dgvDone[0, dgvDone.Rows.Count - 1].Value = StrDict["strFileTypeRecord"];
-			dgvDone[1, dgvDone.Rows.Count - 1].Value = file.RemoteInfo.filename;
+			dgvDone[colFileType.Index, dgvDone.Rows.Count - 1].Value = StrDict["strFileTypeRecord"];
+			dgvDone[colFileName.Index, dgvDone.Rows.Count - 1].Value = file.RemoteInfo.filename;
 			// Size is stored in bytes and shown in mebibytes with two decimals; 5242880 bytes
 			// gives "5.00MB".
-			dgvDone[2, dgvDone.Rows.Count - 1].Value = (file.TotalSize / 1024.0 / 1024.0).ToString("0.00") + "MB";
+			dgvDone[colSize.Index, dgvDone.Rows.Count - 1].Value = (file.TotalSize / 1024.0 / 1024.0).ToString("0.00") + "MB";
 			// The row keeps its file in Tag so folder lookup can reach the local path later.
 			dgvDone.Rows[dgvDone.Rows.Count - 1].Tag = file;
 

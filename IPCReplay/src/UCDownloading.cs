@@ -621,21 +621,21 @@ namespace IPCReplay
 
         internal void AddTask(IPCFile file, bool start)
         {
-            System.Drawing.Bitmap btn = null;
+            System.Drawing.Bitmap statusIcon = null;
             // The Finished status, and any status not listed here, is never added to the list.
             // Only Downloading, Waiting and Pause tasks get a row.
             switch (file.Status)
             {
                 case RecordFileStatus.Downloading:
-                    btn = global::IPCReplay.Properties.Resources.start;
+                    statusIcon = global::IPCReplay.Properties.Resources.start;
                     break;
                 case RecordFileStatus.DownloadWaiting:
-                    btn = global::IPCReplay.Properties.Resources.waiting;
+                    statusIcon = global::IPCReplay.Properties.Resources.waiting;
                     break;
                 case RecordFileStatus.DownloadFinished:
                     return;
                 case RecordFileStatus.DownloadPause:
-                    btn = global::IPCReplay.Properties.Resources.pause;
+                    statusIcon = global::IPCReplay.Properties.Resources.pause;
                     break;
                 default:
                     return;
@@ -645,7 +645,7 @@ namespace IPCReplay
             int rowAdded = dgvDownloading.Rows.Count - 1;
             dgvDownloading.Rows[rowAdded].ContextMenuStrip = menuDownloadList;
             dgvDownloading[colIPC.Index, rowAdded].Value = IPCCommon.IPCMng.DictIPC[file.DeviceID].Name;
-            dgvDownloading[colStatus.Index, rowAdded].Value = btn;
+            dgvDownloading[colStatus.Index, rowAdded].Value = statusIcon;
             dgvDownloading[colFileName.Index, rowAdded].Value = file.RemoteInfo.filename;
             // Bytes are shown as megabytes with two decimals. For example, 5242880 bytes displays
             // as "5.00MB".
@@ -667,7 +667,7 @@ namespace IPCReplay
                 else
                 {
                     dgvDownloading[colDownload.Index, rowAdded].Value = StrDict[file.Status == RecordFileStatus.DownloadPause ? "strPaused" : "strDownloadWaiting"];
-                    dgvDownloading[colStatus.Index, rowAdded].Value = btn;
+                    dgvDownloading[colStatus.Index, rowAdded].Value = statusIcon;
                 }
                 dgvDownloading[colProgress.Index, rowAdded].Value = (int)progress;
                 dgvDownloading[colFileFullName.Index, rowAdded].Value = file.LocFileName;

@@ -60,8 +60,8 @@ namespace IPCReplay
 		private void InitializeComponent()
 		{
 			this.components = new Container();
-			DataGridViewCellStyle style = new DataGridViewCellStyle();
-			DataGridViewCellStyle style2 = new DataGridViewCellStyle();
+			DataGridViewCellStyle defaultCellStyle = new DataGridViewCellStyle();
+			DataGridViewCellStyle rowsCellStyle = new DataGridViewCellStyle();
 			this.cbTime = new ComboBoxEx();
 			this.cbiTimeToday = new ComboItem();
 			this.cbiTime3Days = new ComboItem();
@@ -91,13 +91,13 @@ namespace IPCReplay
 			this.cbTime.DisplayMember = "Text";
 			this.cbTime.DrawMode = DrawMode.OwnerDrawFixed;
 			this.cbTime.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.cbTime.ItemHeight = 0x11;
+			this.cbTime.ItemHeight = 17;
 			this.cbTime.Items.AddRange(new object[] { this.cbiTimeToday, this.cbiTime3Days, this.cbiTime7Days, this.cbiTime15Days, this.cbiTime1Month, this.cbiTimeCustom });
-			this.cbTime.Location = new Point(0x10d, 0x8a);
+			this.cbTime.Location = new Point(269, 138);
 			this.cbTime.Name = "cbTime";
-			this.cbTime.Size = new Size(0x93, 0x17);
+			this.cbTime.Size = new Size(147, 23);
 			this.cbTime.Style = eDotNetBarStyle.StyleManagerControlled;
-			this.cbTime.TabIndex = 0x13;
+			this.cbTime.TabIndex = 19;
 			this.cbTime.Visible = false;
 			this.cbTime.SelectedIndexChanged += new EventHandler(this.cbTime_SelectedIndexChanged);
 			this.cbiTimeToday.Text = "今天";
@@ -112,27 +112,27 @@ namespace IPCReplay
 			this.dgvFiles.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.dgvFiles.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvFiles.Columns.AddRange(new DataGridViewColumn[] { this.colCreateTime, this.colRecordType, this.colFileSize, this.colDownload });
-			style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-			style.BackColor = SystemColors.Window;
-			style.Font = new Font("Segoe UI", 9f);
-			style.ForeColor = SystemColors.ControlText;
-			style.SelectionBackColor = SystemColors.Highlight;
-			style.SelectionForeColor = SystemColors.ControlText;
-			style.WrapMode = DataGridViewTriState.False;
-			this.dgvFiles.DefaultCellStyle = style;
-			this.dgvFiles.GridColor = Color.FromArgb(0xd0, 0xd7, 0xe5);
-			this.dgvFiles.Location = new Point(3, 0xa7);
+			defaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			defaultCellStyle.BackColor = SystemColors.Window;
+			defaultCellStyle.Font = new Font("Segoe UI", 9f);
+			defaultCellStyle.ForeColor = SystemColors.ControlText;
+			defaultCellStyle.SelectionBackColor = SystemColors.Highlight;
+			defaultCellStyle.SelectionForeColor = SystemColors.ControlText;
+			defaultCellStyle.WrapMode = DataGridViewTriState.False;
+			this.dgvFiles.DefaultCellStyle = defaultCellStyle;
+			this.dgvFiles.GridColor = Color.FromArgb(208, 215, 229);
+			this.dgvFiles.Location = new Point(3, 167);
 			this.dgvFiles.Name = "dgvFiles";
 			this.dgvFiles.ReadOnly = true;
 			this.dgvFiles.RowHeadersVisible = false;
-			style2.BackColor = Color.White;
-			style2.ForeColor = Color.Black;
-			style2.SelectionBackColor = Color.White;
-			style2.SelectionForeColor = Color.Black;
-			this.dgvFiles.RowsDefaultCellStyle = style2;
-			this.dgvFiles.RowTemplate.Height = 0x17;
+			rowsCellStyle.BackColor = Color.White;
+			rowsCellStyle.ForeColor = Color.Black;
+			rowsCellStyle.SelectionBackColor = Color.White;
+			rowsCellStyle.SelectionForeColor = Color.Black;
+			this.dgvFiles.RowsDefaultCellStyle = rowsCellStyle;
+			this.dgvFiles.RowTemplate.Height = 23;
 			this.dgvFiles.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			this.dgvFiles.Size = new Size(0x107, 0x13d);
+			this.dgvFiles.Size = new Size(263, 317);
 			this.dgvFiles.TabIndex = 20;
 			this.dgvFiles.CellContentClick += new DataGridViewCellEventHandler(this.dgvFiles_CellContentClick);
 			this.dgvFiles.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvFiles_CellDoubleClick);
@@ -163,20 +163,20 @@ namespace IPCReplay
 			this.dateTimeInputBegin.ForeColor = Color.Black;
 			this.dateTimeInputBegin.Format = eDateTimePickerFormat.Custom;
 			this.dateTimeInputBegin.IsPopupCalendarOpen = false;
-			this.dateTimeInputBegin.Location = new Point(14, 0x47);
+			this.dateTimeInputBegin.Location = new Point(14, 71);
 			this.dateTimeInputBegin.Margin = new Padding(3, 2, 3, 2);
 			this.dateTimeInputBegin.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
 			this.dateTimeInputBegin.MonthCalendar.BackgroundStyle.CornerType = eCornerType.Square;
 			this.dateTimeInputBegin.MonthCalendar.CalendarDimensions = new Size(1, 1);
 			this.dateTimeInputBegin.MonthCalendar.ClearButtonVisible = true;
 			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = eColorSchemePart.BarBackground2;
-			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 0x5a;
+			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
 			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = eColorSchemePart.BarBackground;
 			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.BorderTop = eStyleBorderType.Solid;
 			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = eColorSchemePart.ItemSeparator;
 			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
 			this.dateTimeInputBegin.MonthCalendar.CommandsBackgroundStyle.CornerType = eCornerType.Square;
-			this.dateTimeInputBegin.MonthCalendar.DisplayMonth = new DateTime(0x7dc, 8, 1, 0, 0, 0, 0);
+			this.dateTimeInputBegin.MonthCalendar.DisplayMonth = new DateTime(2012, 8, 1, 0, 0, 0, 0);
 			this.dateTimeInputBegin.MonthCalendar.MarkedDates = new DateTime[0];
 			this.dateTimeInputBegin.MonthCalendar.MonthlyMarkedDates = new DateTime[0];
 			this.dateTimeInputBegin.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
@@ -186,10 +186,10 @@ namespace IPCReplay
 			this.dateTimeInputBegin.MonthCalendar.TodayButtonVisible = true;
 			this.dateTimeInputBegin.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[0];
 			this.dateTimeInputBegin.Name = "dateTimeInputBegin";
-			this.dateTimeInputBegin.Size = new Size(0xe7, 0x16);
+			this.dateTimeInputBegin.Size = new Size(231, 22);
 			this.dateTimeInputBegin.Style = eDotNetBarStyle.StyleManagerControlled;
 			this.dateTimeInputBegin.TabIndex = 10;
-			this.dateTimeInputBegin.Value = new DateTime(0x7dc, 8, 3, 0x13, 0x25, 0x39, 0);
+			this.dateTimeInputBegin.Value = new DateTime(2012, 8, 3, 19, 37, 57, 0);
 			this.dateTimeInputEnd.BackgroundStyle.Class = "DateTimeInputBackground";
 			this.dateTimeInputEnd.BackgroundStyle.CornerType = eCornerType.Square;
 			this.dateTimeInputEnd.ButtonDropDown.Shortcut = eShortcut.AltDown;
@@ -199,20 +199,20 @@ namespace IPCReplay
 			this.dateTimeInputEnd.ForeColor = Color.Black;
 			this.dateTimeInputEnd.Format = eDateTimePickerFormat.Custom;
 			this.dateTimeInputEnd.IsPopupCalendarOpen = false;
-			this.dateTimeInputEnd.Location = new Point(14, 0x70);
+			this.dateTimeInputEnd.Location = new Point(14, 112);
 			this.dateTimeInputEnd.Margin = new Padding(3, 2, 3, 2);
 			this.dateTimeInputEnd.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
 			this.dateTimeInputEnd.MonthCalendar.BackgroundStyle.CornerType = eCornerType.Square;
 			this.dateTimeInputEnd.MonthCalendar.CalendarDimensions = new Size(1, 1);
 			this.dateTimeInputEnd.MonthCalendar.ClearButtonVisible = true;
 			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = eColorSchemePart.BarBackground2;
-			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 0x5a;
+			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
 			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = eColorSchemePart.BarBackground;
 			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.BorderTop = eStyleBorderType.Solid;
 			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = eColorSchemePart.ItemSeparator;
 			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
 			this.dateTimeInputEnd.MonthCalendar.CommandsBackgroundStyle.CornerType = eCornerType.Square;
-			this.dateTimeInputEnd.MonthCalendar.DisplayMonth = new DateTime(0x7dc, 8, 1, 0, 0, 0, 0);
+			this.dateTimeInputEnd.MonthCalendar.DisplayMonth = new DateTime(2012, 8, 1, 0, 0, 0, 0);
 			this.dateTimeInputEnd.MonthCalendar.MarkedDates = new DateTime[0];
 			this.dateTimeInputEnd.MonthCalendar.MonthlyMarkedDates = new DateTime[0];
 			this.dateTimeInputEnd.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
@@ -222,38 +222,38 @@ namespace IPCReplay
 			this.dateTimeInputEnd.MonthCalendar.TodayButtonVisible = true;
 			this.dateTimeInputEnd.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[0];
 			this.dateTimeInputEnd.Name = "dateTimeInputEnd";
-			this.dateTimeInputEnd.Size = new Size(0xe7, 0x16);
+			this.dateTimeInputEnd.Size = new Size(231, 22);
 			this.dateTimeInputEnd.Style = eDotNetBarStyle.StyleManagerControlled;
 			this.dateTimeInputEnd.TabIndex = 11;
-			this.dateTimeInputEnd.Value = new DateTime(0x7dc, 8, 3, 0x13, 0x25, 0x39, 0);
+			this.dateTimeInputEnd.Value = new DateTime(2012, 8, 3, 19, 37, 57, 0);
 			this.circularProgress1.BackgroundStyle.CornerType = eCornerType.Square;
 			this.circularProgress1.FocusCuesEnabled = false;
-			this.circularProgress1.Location = new Point(0x8a, 0x8a);
+			this.circularProgress1.Location = new Point(138, 138);
 			this.circularProgress1.Name = "circularProgress1";
 			this.circularProgress1.ProgressBarType = eCircularProgressType.Pie;
-			this.circularProgress1.ProgressColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
-			this.circularProgress1.Size = new Size(0x19, 0x17);
+			this.circularProgress1.ProgressColor = Color.FromArgb(224, 224, 224);
+			this.circularProgress1.Size = new Size(25, 23);
 			this.circularProgress1.Style = eDotNetBarStyle.OfficeXP;
-			this.circularProgress1.TabIndex = 0x12;
+			this.circularProgress1.TabIndex = 18;
 			this.btnSearch.AccessibleRole = AccessibleRole.PushButton;
 			this.btnSearch.BackColor = Color.Black;
 			this.btnSearch.ColorTable = eButtonColor.Flat;
 			this.btnSearch.Font = new Font("Segoe UI", 9f);
-			this.btnSearch.Location = new Point(0xa9, 0x8a);
+			this.btnSearch.Location = new Point(169, 138);
 			this.btnSearch.Margin = new Padding(3, 2, 3, 2);
 			this.btnSearch.Name = "btnSearch";
-			this.btnSearch.Size = new Size(0x4c, 0x17);
+			this.btnSearch.Size = new Size(76, 23);
 			this.btnSearch.Style = eDotNetBarStyle.StyleManagerControlled;
 			this.btnSearch.TabIndex = 13;
 			this.btnSearch.Text = "搜索";
-			this.btnSearch.TextColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+			this.btnSearch.TextColor = Color.FromArgb(224, 224, 224);
 			this.btnSearch.Click += new EventHandler(this.btnSearch_Click);
 			this.lblEndTime.AutoSize = true;
 			this.lblEndTime.Font = new Font("Segoe UI", 9f);
 			this.lblEndTime.ForeColor = Color.White;
-			this.lblEndTime.Location = new Point(11, 0x5f);
+			this.lblEndTime.Location = new Point(11, 95);
 			this.lblEndTime.Name = "lblEndTime";
-			this.lblEndTime.Size = new Size(0x37, 15);
+			this.lblEndTime.Size = new Size(55, 15);
 			this.lblEndTime.TabIndex = 15;
 			this.lblEndTime.Text = "结束时间";
 			this.lblDevice.AutoSize = true;
@@ -261,43 +261,43 @@ namespace IPCReplay
 			this.lblDevice.ForeColor = Color.White;
 			this.lblDevice.Location = new Point(11, 9);
 			this.lblDevice.Name = "lblDevice";
-			this.lblDevice.Size = new Size(0x2b, 15);
-			this.lblDevice.TabIndex = 0x10;
+			this.lblDevice.Size = new Size(43, 15);
+			this.lblDevice.TabIndex = 16;
 			this.lblDevice.Text = "摄像机";
 			this.lblSearchTime.AutoSize = true;
 			this.lblSearchTime.Font = new Font("Segoe UI", 9f);
 			this.lblSearchTime.ForeColor = Color.White;
-			this.lblSearchTime.Location = new Point(0x10a, 0x70);
+			this.lblSearchTime.Location = new Point(266, 112);
 			this.lblSearchTime.Name = "lblSearchTime";
-			this.lblSearchTime.Size = new Size(0x37, 15);
+			this.lblSearchTime.Size = new Size(55, 15);
 			this.lblSearchTime.TabIndex = 14;
 			this.lblSearchTime.Text = "搜索时间";
 			this.lblSearchTime.Visible = false;
 			this.lblQueryResult.AutoSize = true;
 			this.lblQueryResult.Font = new Font("Segoe UI", 9f);
 			this.lblQueryResult.ForeColor = Color.White;
-			this.lblQueryResult.Location = new Point(11, 0x92);
+			this.lblQueryResult.Location = new Point(11, 146);
 			this.lblQueryResult.Name = "lblQueryResult";
-			this.lblQueryResult.Size = new Size(0x61, 15);
-			this.lblQueryResult.TabIndex = 0x11;
+			this.lblQueryResult.Size = new Size(97, 15);
+			this.lblQueryResult.TabIndex = 17;
 			this.lblQueryResult.Text = "搜索到0个文件。";
 			this.lblBeginTime.AutoSize = true;
 			this.lblBeginTime.Font = new Font("Segoe UI", 9f);
 			this.lblBeginTime.ForeColor = Color.White;
-			this.lblBeginTime.Location = new Point(11, 0x35);
+			this.lblBeginTime.Location = new Point(11, 53);
 			this.lblBeginTime.Name = "lblBeginTime";
-			this.lblBeginTime.Size = new Size(0x37, 15);
-			this.lblBeginTime.TabIndex = 0x11;
+			this.lblBeginTime.Size = new Size(55, 15);
+			this.lblBeginTime.TabIndex = 17;
 			this.lblBeginTime.Text = "开始时间";
 			this.comboTreeIPC.BackColor = SystemColors.Window;
 			this.comboTreeIPC.BackgroundStyle.Class = "TextBoxBorder";
 			this.comboTreeIPC.BackgroundStyle.CornerType = eCornerType.Square;
 			this.comboTreeIPC.ButtonDropDown.Visible = true;
-			this.comboTreeIPC.Location = new Point(14, 0x1b);
+			this.comboTreeIPC.Location = new Point(14, 27);
 			this.comboTreeIPC.Name = "comboTreeIPC";
-			this.comboTreeIPC.Size = new Size(0xe7, 0x17);
+			this.comboTreeIPC.Size = new Size(231, 23);
 			this.comboTreeIPC.Style = eDotNetBarStyle.StyleManagerControlled;
-			this.comboTreeIPC.TabIndex = 0x15;
+			this.comboTreeIPC.TabIndex = 21;
 			base.AutoScaleDimensions = new SizeF(7f, 15f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.BorderStyle = BorderStyle.FixedSingle;
@@ -315,7 +315,7 @@ namespace IPCReplay
 			base.Controls.Add(this.lblQueryResult);
 			base.Margin = new Padding(3, 5, 3, 5);
 			base.Name = "UCQuery";
-			base.Size = new Size(0x10d, 0x1e7);
+			base.Size = new Size(269, 487);
 			this.Load += new EventHandler(this.UCQuery_Load);
 			((ISupportInitialize) this.dgvFiles).EndInit();
 			((ISupportInitialize) this.dateTimeInputBegin).EndInit();
@@ -444,13 +444,13 @@ namespace IPCReplay
 
 		private bool ValidateData()
 		{
-			bool flag = true;
+			bool valid = true;
 			// The custom range needs begin strictly before end; an equal pair is rejected too.
 			// Presets ignore the pickers.
 			if (((this.cbTime.SelectedItem == this.cbiTimeCustom) && (this.dateTimeInputBegin.Value >= this.dateTimeInputEnd.Value)))
 			{
 				MsgBox.Warning(LangMng.StrDictPublic["msgTimeParamError"]);
-				flag = false;
+				valid = false;
 			}
 			// Only device nodes carry an IPC in their Tag; group nodes would leave the cast in
 			// btnSearch_Click with null.
@@ -459,9 +459,9 @@ namespace IPCReplay
 			{
 				this.lblQueryResult.Text = LangMng.StrDictPublic["msgUnSelectIPC"];
 				this.lblQueryResult.ForeColor = Color.Red;
-				flag = false;
+				valid = false;
 			}
-			return flag;
+			return valid;
 		}
 
 		public void ShowRecordFile(List<RecordFile> result)
