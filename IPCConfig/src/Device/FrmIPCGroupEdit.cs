@@ -68,11 +68,11 @@ namespace IPCConfig.Device
             }
             else
             {
-                string old = Group.Entity.Namex;
+                string oldName = Group.Entity.Namex;
                 Group.Entity.Namex = name;
                 if (DBHelper.ModifyRecord(Group.Entity) != 1)
                 {
-                    Group.Entity.Namex = old;
+                    Group.Entity.Namex = oldName;
                     MsgBox.Warning(StrDict["msgSaveFailed"]);
                     return;
                 }

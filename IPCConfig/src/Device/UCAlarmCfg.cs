@@ -111,14 +111,14 @@ namespace IPCConfig.Device
                 int value = 0;
 
 
-                foreach (AlarmSchedule tuple in cfg.schedulelist.schedulelist)
+                foreach (AlarmSchedule schedule in cfg.schedulelist.schedulelist)
                 {
                     for (int i = 0; i < 24; i++)
                     {
                         // Bit i of value4 is hour i, matching column i. For example, hours 8 to 15
                         // armed gives 2^8 + ... + 2^15 = 65280, so cells 8 to 15 of that row turn
                         // green.
-                        value = tuple.value4 & (int)Math.Pow(2, i);
+                        value = schedule.value4 & (int)Math.Pow(2, i);
 
                         // The list's order sets the row order, so entry n paints row n. The grid
                         // has 7 rows, one per weekday.

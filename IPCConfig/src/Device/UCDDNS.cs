@@ -38,7 +38,7 @@ namespace IPCConfig.Device
             lblDDNSPwd.Text = LangMng.StrDictPublic["strPassword"];
             // The selection is saved before Items.Clear, which resets it, and restored after the
             // localized list is rebuilt.
-            int typeNewIndex = cbType.SelectedIndex;
+            int typeIndex = cbType.SelectedIndex;
 
             cbType.Items.Clear();
             cbType.Items.AddRange(new string[]{
@@ -54,7 +54,7 @@ namespace IPCConfig.Device
                 "P2PIPC.COM",
                 "ipcpnp.com"
             });
-            cbType.SelectedIndex = typeNewIndex;
+            cbType.SelectedIndex = typeIndex;
 
             // Rebuilt on every language change because the "disabled" key is a localized string.
             // Codes are not contiguous, for example "9299.org" maps to 10.

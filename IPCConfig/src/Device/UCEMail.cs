@@ -34,8 +34,8 @@ namespace IPCConfig.Device
             // item.
             foreach (string key in smtpServerData.Keys)
             {
-                DevComponents.Editors.ComboItem com = new DevComponents.Editors.ComboItem(key);
-                cbServerType.Items.Add(com);
+                DevComponents.Editors.ComboItem item = new DevComponents.Editors.ComboItem(key);
+                cbServerType.Items.Add(item);
             }
             // Selecting index 0 raises SelectedIndexChanged, which returns early and leaves the
             // fields unchanged.
@@ -143,9 +143,9 @@ namespace IPCConfig.Device
             // The combo's Text is the dictionary key, so a preset's display text must match its
             // key exactly or this lookup throws. Example: "@gmail.com" fills smtp.gmail.com and
             // port 465.
-            string[] desc = smtpServerData[cbServerType.Text];
-            txbServer.Text = desc[0];
-            integerInputPort.Value = int.Parse(desc[1]);
+            string[] preset = smtpServerData[cbServerType.Text];
+            txbServer.Text = preset[0];
+            integerInputPort.Value = int.Parse(preset[1]);
         }
     }
 }

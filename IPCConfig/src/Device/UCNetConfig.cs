@@ -140,12 +140,12 @@ namespace IPCConfig.Device
         {
             // Every field is checked even after one fails, so the operator sees all missing
             // addresses at once.
-            bool rtn = true;
+            bool valid = true;
             if (ipAddressInputDNS1.Value == null)
             {
                 highlighter1.SetHighlightColor(ipAddressInputDNS1, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                 errorProvider1.SetError(ipAddressInputDNS1, @LangMng.StrDictPublic["msgValueInvalid"]);
-                rtn = false;
+                valid = false;
             }
             else
             {
@@ -156,7 +156,7 @@ namespace IPCConfig.Device
             {
                 highlighter1.SetHighlightColor(ipAddressInputDNS2, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                 errorProvider1.SetError(ipAddressInputDNS2, @LangMng.StrDictPublic["msgValueInvalid"]);
-                rtn = false;
+                valid = false;
             }
             else
             {
@@ -167,7 +167,7 @@ namespace IPCConfig.Device
             {
                 highlighter1.SetHighlightColor(ipAddressInputGateway, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                 errorProvider1.SetError(ipAddressInputGateway, @LangMng.StrDictPublic["msgValueInvalid"]);
-                rtn = false;
+                valid = false;
             }
             else
             {
@@ -178,7 +178,7 @@ namespace IPCConfig.Device
             {
                 highlighter1.SetHighlightColor(ipAddressInputIP, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                 errorProvider1.SetError(ipAddressInputIP, @LangMng.StrDictPublic["msgValueInvalid"]);
-                rtn = false;
+                valid = false;
             }
             else
             {
@@ -189,14 +189,14 @@ namespace IPCConfig.Device
             {
                 highlighter1.SetHighlightColor(ipAddressInputMask, DevComponents.DotNetBar.Validator.eHighlightColor.Red);
                 errorProvider1.SetError(ipAddressInputMask, @LangMng.StrDictPublic["msgValueInvalid"]);
-                rtn = false;
+                valid = false;
             }
             else
             {
                 highlighter1.SetHighlightColor(ipAddressInputMask, DevComponents.DotNetBar.Validator.eHighlightColor.None);
                 errorProvider1.SetError(ipAddressInputMask, null);
             }
-            return rtn;
+            return valid;
         }
     }
 }

@@ -53,10 +53,10 @@ namespace IPCConfig.Device
             // The previous index is restored after rebuilding the list; -1 (nothing chosen yet)
             // becomes 0, which also fires cbAuthWay_SelectedIndexChanged and updates the visible
             // key fields.
-            int temp = cbAuthWay.SelectedIndex;
+            int selectedIndex = cbAuthWay.SelectedIndex;
             cbAuthWay.Items.Clear();
             cbAuthWay.Items.AddRange(_wifiAuthway);
-            cbAuthWay.SelectedIndex = temp == -1 ? 0 : temp;
+            cbAuthWay.SelectedIndex = selectedIndex == -1 ? 0 : selectedIndex;
 
             chkbKey1.Text = StrDict[lblKey.Name] + "1";
             chkbKey2.Text = StrDict[lblKey.Name] + "2";
@@ -65,10 +65,10 @@ namespace IPCConfig.Device
 
             colSignal.HeaderText = StrDict["strWifiSignal"];
 
-            temp = cbEncrypt.SelectedIndex;
+            selectedIndex = cbEncrypt.SelectedIndex;
             cbEncrypt.Items.Clear();
             cbEncrypt.Items.AddRange(new string[] { StrDict["strEncryptOpen"], StrDict["strEncryptShare"] });
-            cbEncrypt.SelectedIndex = temp == -1 ? 0 : temp;
+            cbEncrypt.SelectedIndex = selectedIndex == -1 ? 0 : selectedIndex;
         }
 
         /// <summary>
@@ -211,9 +211,9 @@ namespace IPCConfig.Device
 
             for (int i = 0; i < cfg.aplist.Count; i++)
             {
-                dgvWifiAps[0, i].Value = cfg.aplist[i].ssid;
-                dgvWifiAps[1, i].Value = cfg.aplist[i].mac;
-                dgvWifiAps[2, i].Value = cfg.aplist[i].dbm0;
+                dgvWifiAps[colSSID.Index, i].Value = cfg.aplist[i].ssid;
+                dgvWifiAps[colMac.Index, i].Value = cfg.aplist[i].mac;
+                dgvWifiAps[colSignal.Index, i].Value = cfg.aplist[i].dbm0;
 
                 // The Ap object is kept on the row because selection reads channel, mode and
                 // security from it, not from the cells.
