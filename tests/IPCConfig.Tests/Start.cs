@@ -36,13 +36,13 @@ namespace IPCConfig.Tests
             File.Delete(IPCCommon.LocalConfig.LocalConfig.FileName);
         }
 
-        /// <summary>A private field of a first-commit class.</summary>
+        /// <summary>A private field of a form or panel.</summary>
         protected static T Get<T>(object obj, string name)
         {
             return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
         }
 
-        /// <summary>Calls a private method (a handler) of a first-commit class.</summary>
+        /// <summary>Calls a private method (a handler) of a form or panel.</summary>
         protected static object Call(object obj, string name, params object[] args)
         {
             return obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(obj, args);
@@ -85,7 +85,7 @@ namespace IPCConfig.Tests
             }
         }
 
-        /// <summary>Clicks a button of a first-commit class, as a user would.</summary>
+        /// <summary>Clicks a button of a form or panel, as a user would.</summary>
         protected static void Click(object obj, string button)
         {
             Get<Button>(obj, button).PerformClick();

@@ -29,11 +29,11 @@ namespace IPCReplay.Tests
         /// <summary>
         /// Picks the camera and the span in the query panel and clicks Search.
         /// </summary>
-        private static void ClickSearch(Start s, IPC ipc, object span, DateTime begin, DateTime end)
+        private static void ClickSearch(Start s, IPC ipc, string span, DateTime begin, DateTime end)
         {
             UCQuery q = s.Query;
             Start.Field<ComboTreeIPC>(q, "comboTreeIPC").IPCSelected = ipc;
-            Start.Field<ComboBox>(q, "cbTime").SelectedItem = Start.Field<object>(q, (string)span);
+            Start.Field<ComboBox>(q, "cbTime").SelectedItem = Start.Field<object>(q, span);
             Start.Field<DateTimeInput>(q, "dateTimeInputBegin").Value = begin;
             Start.Field<DateTimeInput>(q, "dateTimeInputEnd").Value = end;
             Start.Click(q, "btnSearch");
