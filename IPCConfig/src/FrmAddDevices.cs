@@ -163,10 +163,10 @@ namespace IPCConfig
             _ipc.Entity.UserName = user;
             if (_isNew)
             {
-                int re = DBHelper.AddRecord(_ipc.Entity);
+                int rows = DBHelper.AddRecord(_ipc.Entity);
                 // A return value of 1 is taken as success; anything else shows a warning and
                 // leaves the dialog open.
-                if (re == 1)
+                if (rows == 1)
                 {
                     // The new row's ID is read back as the table's largest ID, so this relies on
                     // the insert just made holding the highest ID in the table.
@@ -259,7 +259,7 @@ namespace IPCConfig
             this.lblIPCName.Text = LangMng.StrDictPublic["strIPCName"];
             this.lblConnectType.Text = LangMng.StrDictPublic["strConnectType"];
             this.lblGroupOwner.Text = LangMng.StrDictPublic["strIPCGroup"];
-            (this.cbConnectType.Items[1] as ComboItem).Text = StrDict["strConnectTypeHttp"];
+            this.cbiDDNS.Text = StrDict["strConnectTypeHttp"];
             this.btnOK.Text = LangMng.StrDictPublic["strOK"];
             this.btnCancel.Text = LangMng.StrDictPublic["strCancel"];
             this.Text = _isNew ? LangMng.StrDictPublic["strCreate"] : LangMng.StrDictPublic["strEdit"];

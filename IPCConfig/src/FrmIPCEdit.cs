@@ -104,7 +104,7 @@ namespace IPCConfig
             // Compared before the entity is overwritten below, so it reflects whether the
             // connection settings (the UID among them) changed. A name-only edit leaves it false and
             // the device is not reconnected.
-            bool isNetSet = _ipc.Entity.IP != this.txbIP.Text.Trim() || _ipc.Entity.Port.ToString() != this.txbPort.Text.Trim()
+            bool connectionChanged = _ipc.Entity.IP != this.txbIP.Text.Trim() || _ipc.Entity.Port.ToString() != this.txbPort.Text.Trim()
                 || _ipc.Entity.UserName != this.txbUser.Text.Trim() || _ipc.Entity.Pwd != txbPwd.Text.Trim()
                 || _ipc.Entity.UIDValid != (this.chkbDID.Checked ? 1 : 0) || _ipc.Entity.Uid != this.txbUID.Text.Trim();
 
@@ -113,9 +113,8 @@ namespace IPCConfig
             int portOld = _ipc.Entity.Port;
             string pwdOld = _ipc.Entity.Pwd;
             string uidOld = _ipc.Entity.Uid;
-            int valid = _ipc.Entity.UIDValid;
+            int uidValidOld = _ipc.Entity.UIDValid;
             string userOld = _ipc.Entity.UserName;
-            int groupID = _ipc.Entity.GroupID;
             
 
             _ipc.Entity.Namex = this.txbIPCName.Text.Trim();
@@ -165,13 +164,13 @@ namespace IPCConfig
                     // the device it actually opened. The new values are applied again only after
                     // that.
                     _ipc.Entity.Namex = nameOld;
-                    _ipc.Entity.UIDValid = valid;
+                    _ipc.Entity.UIDValid = uidValidOld;
                     _ipc.Entity.IP = ipOld;
                     _ipc.Entity.Uid = uidOld;
                     _ipc.Entity.Pwd = pwdOld;
                     _ipc.Entity.Port = portOld;
                     _ipc.Entity.UserName = userOld;
-                    if (isNetSet)
+                    if (connectionChanged)
                     {
                         IPCCommon.IPCSDK.CloseDevice(_ipc);
                     }
@@ -190,7 +189,7 @@ namespace IPCConfig
                         IPCCommon.IPCMng.AddIPC(_ipc, false);
                     }
 
-                    if (isNetSet)
+                    if (connectionChanged)
                     {
                         IPCCommon.IPCMng.ConnectIPCAsyn(_ipc);
                     }
@@ -206,7 +205,7 @@ namespace IPCConfig
                     _ipc.Entity.Port = portOld;
                     _ipc.Entity.Pwd = pwdOld;
                     _ipc.Entity.Uid = uidOld;
-                    _ipc.Entity.UIDValid = valid;
+                    _ipc.Entity.UIDValid = uidValidOld;
                     _ipc.Entity.UserName = userOld;
                     
                     IPCCommon.StaticRes.PrintMsg(this, "修改IPC失败！", true);
@@ -222,18 +221,18 @@ namespace IPCConfig
 
         private bool ValidateData()
         {
-            bool res = true;
+            bool valid = true;
             if (this.txbIPCName.Text.Trim() == "")
             {
                 IPCCommon.MsgBox.Warning(StrDict["msgIPCNameEmpty"]);
-                res = false;
+                valid = false;
             }
             if (chkbDID.Checked)
             {
                 if (this.txbUID.Text.Trim() == "")
                 {
                     IPCCommon.MsgBox.Warning(StrDict["msgUIDEmpty"]);
-                    res = false;
+                    valid = false;
                 }
             }
             else
@@ -241,7 +240,7 @@ namespace IPCConfig
                 if (this.txbIP.Text.Trim() == "")
                 {
                     IPCCommon.MsgBox.Warning(StrDict["msgIPEmpty"]);
-                    res = false;
+                    valid = false;
                 }
             }
             if (this.txbPort.Text.Trim() == "")
@@ -253,7 +252,7 @@ namespace IPCConfig
             if (!int.TryParse(this.txbPort.Text.Trim(), out port))
             {
                 IPCCommon.MsgBox.Warning(LangMng.StrDictPublic["msgValueInvalid"]);
-                res = false;
+                valid = false;
             }
 
             // The UID is checked against registered devices even when DID is unchecked. An edit
@@ -263,11 +262,11 @@ namespace IPCConfig
                 if (this._isNew || (!this._isNew && this._ipc.GUID != this.txbUID.Text.Trim()))
                 {
                     IPCCommon.MsgBox.Warning(IPCCommon.Localization.LangMng.StrDictPublic["msgDeviceIDUsed"]);
-                    res = false;
+                    valid = false;
                 }
             }
 
-            return res;
+            return valid;
         }
 
         private void chkbDID_CheckedChanged(object sender, EventArgs e)

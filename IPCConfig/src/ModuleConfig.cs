@@ -22,26 +22,26 @@ namespace IPCConfig
             else if (order == ModuleOrder.SBYHTJSB)
             {
                 FrmAddDevices frm = new FrmAddDevices();
-                IPCCommon.CoreObj.IPCGroup gp = (IPCCommon.CoreObj.IPCGroup)arg;
+                IPCCommon.CoreObj.IPCGroup group = (IPCCommon.CoreObj.IPCGroup)arg;
                 frm.IsNew = true;
-                frm.Group = gp;
+                frm.Group = group;
                 frm.ShowDialog();
                 frm.Dispose();
             }
             else if (order == ModuleOrder.SBYHBJZ)
             {
-                IPCCommon.CoreObj.IPCGroup gpe;
+                IPCCommon.CoreObj.IPCGroup group;
                 object[] args = (object[])arg;
                 IPCConfig.Device.FrmIPCGroupEdit frm = new FrmIPCGroupEdit();
                 // arg must be an object array holding the group in args[0] and the new flag in
                 // args[1].
                 frm.IsNew = (bool)args[1];
-                gpe = (IPCCommon.CoreObj.IPCGroup)args[0];
-                frm.ParentID = gpe.Entity.ID;
+                group = (IPCCommon.CoreObj.IPCGroup)args[0];
+                frm.ParentID = group.Entity.ID;
                 // A new group only takes the selected group's ID as its parent; an existing one is
                 // also passed for editing.
                 if (!frm.IsNew)
-                    frm.Group = gpe;
+                    frm.Group = group;
 
                 frm.ShowDialog();
                 frm.Dispose();

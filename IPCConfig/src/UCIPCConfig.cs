@@ -580,10 +580,9 @@ namespace IPCConfig
             // with no camera.
             if (null == _ipc)
                 return false;
-            ErrorCode ec = ErrorCode.Ecode_Success;
-            ec = IPCSDK.ControlDevice(_ipc,DeviceControlType.CONFIG_SET, configType, xmlConfig);
-            bool boolset = ec == ErrorCode.Ecode_Success;
-            if (boolset)
+            ErrorCode ec = IPCSDK.ControlDevice(_ipc,DeviceControlType.CONFIG_SET, configType, xmlConfig);
+            bool sent = ec == ErrorCode.Ecode_Success;
+            if (sent)
             {//发送命令成功
                 StaticRes.PrintMsg("configsettting", LangMng.StrDictPublic["msgDeviceConfigSetSuccess"] + configType.ToString(), false);
             }
@@ -592,7 +591,7 @@ namespace IPCConfig
                 StaticRes.PrintMsg("configsettting", LangMng.StrDictPublic["msgDeviceConfigSetFailed"] + configType.ToString(), false);
             }
 
-            return boolset;
+            return sent;
         }
 
         /// <summary>
@@ -871,16 +870,16 @@ namespace IPCConfig
                             #region wifi
                             if (this._ucWifi != null)
                             {
-                                XmlDevCfg.XmlWifi ptzinfo;
+                                XmlDevCfg.XmlWifi wifiinfo;
                                 if (bodyType == XmlDataType.XML_BINARY)
                                 {
-                                    ptzinfo = StaticRes.Deserialize<XmlDevCfg.XmlWifi>(bodyXml);
+                                    wifiinfo = StaticRes.Deserialize<XmlDevCfg.XmlWifi>(bodyXml);
                                 }
                                 else
                                 {
-                                    ptzinfo = StaticRes.DeserializeFromText<XmlDevCfg.XmlWifi>(bodyXml);
+                                    wifiinfo = StaticRes.DeserializeFromText<XmlDevCfg.XmlWifi>(bodyXml);
                                 }
-                                this._ucWifi.UpdateConfig(ptzinfo);
+                                this._ucWifi.UpdateConfig(wifiinfo);
                             }
 
                             // Every Wi-Fi settings reply triggers a request for the access point
@@ -897,16 +896,16 @@ namespace IPCConfig
                             {
                                 // The new instance is only used to call the instance deserializer.
                                 // The list that is returned replaces it.
-                                XmlDevCfg.XmlApList freqinfo = new XmlDevCfg.XmlApList();
+                                XmlDevCfg.XmlApList apinfo = new XmlDevCfg.XmlApList();
                                 if (bodyType == XmlDataType.XML_BINARY)
                                 {
-                                    freqinfo = (XmlDevCfg.XmlApList)freqinfo.DeserializeByXml(bodyXml);
+                                    apinfo = apinfo.DeserializeByXml(bodyXml);
                                 }
                                 else
                                 {
-                                    freqinfo = (XmlDevCfg.XmlApList)freqinfo.DeserializeByXml(bodyXml);
+                                    apinfo = apinfo.DeserializeByXml(bodyXml);
                                 }
-                                this._ucWifi.UpdateConfig(freqinfo);
+                                this._ucWifi.UpdateConfig(apinfo);
                             }
                             #endregion
                         }
@@ -938,7 +937,7 @@ namespace IPCConfig
                             XmlDevCfg.XmlAlarm alarminfo = new XmlDevCfg.XmlAlarm();
                             if (bodyType == XmlDataType.XML_BINARY)
                             {
-                                alarminfo = (XmlDevCfg.XmlAlarm)alarminfo.DeserializeByXml(bodyXml);
+                                alarminfo = alarminfo.DeserializeByXml(bodyXml);
                             }
                             else
                             {
@@ -954,7 +953,7 @@ namespace IPCConfig
                             XmlDevCfg.XmlRecord recordinfo = new XmlDevCfg.XmlRecord();
                             if (bodyType == XmlDataType.XML_BINARY)
                             {
-                                recordinfo = (XmlDevCfg.XmlRecord)recordinfo.DeserializeByXml(bodyXml);
+                                recordinfo = recordinfo.DeserializeByXml(bodyXml);
                             }
                             else
                             {

@@ -116,7 +116,7 @@ namespace IPCConfig
             this.dgvDevices.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDevices.Size = new System.Drawing.Size(612, 450);
             this.dgvDevices.TabIndex = 4;
-            this.dgvDevices.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDevices_CellContentDoubleClick);
+            this.dgvDevices.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDevices_CellDoubleClick);
             // 
             // pnlHead
             // 

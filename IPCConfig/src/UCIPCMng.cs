@@ -129,24 +129,24 @@ namespace IPCConfig
         private void InitTreeNodeContextMenu()
         {
             _ipcGroupNodeMenu = new ContextMenuStrip();
-            ToolStripMenuItem menu, menu1, menu2, menu3;
+            ToolStripMenuItem menu, menuAddIPC, menuDel, menuRename;
             menu = new ToolStripMenuItem("添加子组");
             menu.Name = "menuiIpcGrpAdd";
             menu.Click += menuiIpcGrpAdd_Click;
 
-            menu1 = new ToolStripMenuItem("添加摄像机");
-            menu1.Name = "menuiIpcGrpAddIPC"; 
-            menu1.Click += menuiIpcGrpAddIPC_Click;
+            menuAddIPC = new ToolStripMenuItem("添加摄像机");
+            menuAddIPC.Name = "menuiIpcGrpAddIPC"; 
+            menuAddIPC.Click += menuiIpcGrpAddIPC_Click;
 
-            menu3 = new ToolStripMenuItem("重命名");
-            menu3.Name = "menuiIpcGrpEdit";
-            menu3.Click += menuiIpcGrpEdit_Click;
+            menuRename = new ToolStripMenuItem("重命名");
+            menuRename.Name = "menuiIpcGrpEdit";
+            menuRename.Click += menuiIpcGrpEdit_Click;
 
-            menu2 = new ToolStripMenuItem("删除");
-            menu2.Name = "menuiIpcGrpDel";
-            menu2.Click += menuiIpcGrpDel_Click;
+            menuDel = new ToolStripMenuItem("删除");
+            menuDel.Name = "menuiIpcGrpDel";
+            menuDel.Click += menuiIpcGrpDel_Click;
 
-            _ipcGroupNodeMenu.Items.AddRange(new ToolStripItem[] { menu, menu1, menu3, menu2 });
+            _ipcGroupNodeMenu.Items.AddRange(new ToolStripItem[] { menu, menuAddIPC, menuRename, menuDel });
 
             _ipcNodeMenu = new ContextMenuStrip();
             menu = new ToolStripMenuItem("编辑");
@@ -509,14 +509,14 @@ namespace IPCConfig
             #region 更新前的值
             
             string tIP = ipc.Entity.IP;
-            string tnName = ipc.Entity.Namex;
+            string tName = ipc.Entity.Namex;
             int tPort = ipc.Entity.Port;
             string tPwd = ipc.Entity.Pwd;
             string tUid = ipc.Entity.Uid;
             int tUIDValid = ipc.Entity.UIDValid;
             string tUserName = ipc.Entity.UserName;
 
-            int gID = ipc.Entity.GroupID;
+            int tGroupID = ipc.Entity.GroupID;
             #endregion
             FrmAddDevices frm = new FrmAddDevices();
             frm.IsNew = false;
@@ -531,7 +531,7 @@ namespace IPCConfig
                     StaticRes.PrintMsg(this, "修改IPC成功！", true);
                     // A changed group means the node is detached and placed under the new group's
                     // node, or at root when the group is -1.
-                    if (gID != ipc.Entity.GroupID)
+                    if (tGroupID != ipc.Entity.GroupID)
                     {
                         var node = ucTree.SelectedNode;
                         node.Remove();           
@@ -551,13 +551,13 @@ namespace IPCConfig
                 else
                 {
                     ipc.Entity.IP = tIP;
-                    ipc.Entity.Namex = tnName;
+                    ipc.Entity.Namex = tName;
                     ipc.Entity.Port = tPort;
                     ipc.Entity.Pwd = tPwd;
                     ipc.Entity.Uid = tUid;
                     ipc.Entity.UIDValid = tUIDValid;
                     ipc.Entity.UserName = tUserName;
-                    ipc.Entity.GroupID = gID;
+                    ipc.Entity.GroupID = tGroupID;
                     StaticRes.PrintMsg(this, "修改IPC失败！", true);
                 }
             }
@@ -630,7 +630,7 @@ namespace IPCConfig
             }
         }
 
-        private void dgvDevices_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvDevices_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0)
             {

@@ -33,7 +33,7 @@ namespace IPCConfig
             }
             if (_mode == EditMode.New)
             {
-                TUser u = _users.Find((name => name.UserName == txbUser.Text.Trim()));
+                TUser u = _users.Find((user => user.UserName == txbUser.Text.Trim()));
                 if (u != null)
                 {
                     customValidatorUser.ErrorMessage = StrDict["msgUserRegistered"];
@@ -45,7 +45,7 @@ namespace IPCConfig
             }
             if (_mode == EditMode.Edit)
             {
-                List<TUser> sameUsers = _users.FindAll((name => name.UserName == txbUser.Text.Trim()));
+                List<TUser> sameUsers = _users.FindAll((user => user.UserName == txbUser.Text.Trim()));
                 if (sameUsers.Count > 1)
                 {
                     customValidatorUser.ErrorMessage = StrDict["msgUserRegistered"];
@@ -92,8 +92,8 @@ namespace IPCConfig
             LoadUserTypes();
             for (int i = 0; i < lvUsers.Items.Count; i++)//更新项目内容
             {
-                lvUsers.Items[i].SubItems[1].Text = GetUserTypeByID((lvUsers.Items[i].Tag as TUser).UserType);
-                lvUsers.Items[i].SubItems[2].Text = GetQuestionByID((lvUsers.Items[i].Tag as TUser).QuestionID);
+                lvUsers.Items[i].SubItems[colUserType.Index].Text = GetUserTypeByID((lvUsers.Items[i].Tag as TUser).UserType);
+                lvUsers.Items[i].SubItems[colPwdQuestion.Index].Text = GetQuestionByID((lvUsers.Items[i].Tag as TUser).QuestionID);
             }
             menuiDel.Text = StrDict["btnDel"];
         }
@@ -178,29 +178,29 @@ namespace IPCConfig
         //根据用户类型ID获取字符串
         string GetUserTypeByID(int id)
         {
-            var utsKV = LangMng.GetStringResurce("UserTypes");
-            if (utsKV.ContainsKey(id.ToString()))
-            return utsKV[id.ToString()];
+            var userTypes = LangMng.GetStringResurce("UserTypes");
+            if (userTypes.ContainsKey(id.ToString()))
+            return userTypes[id.ToString()];
             else return null;
         }
 
         //根据密码问题ID获取字符串
         string GetQuestionByID(int questionID)
         {
-            var utsKV = LangMng.GetStringResurce("PwdQuetion");
-            if (utsKV.ContainsKey(questionID.ToString()))
-                return utsKV[questionID.ToString()];
+            var questions = LangMng.GetStringResurce("PwdQuetion");
+            if (questions.ContainsKey(questionID.ToString()))
+                return questions[questionID.ToString()];
             else return null;
         }
 
         void LoadPwdQuestions()
         {
             cbPwdQuestion.Items.Clear();
-            var utsKV = LangMng.GetStringResurce("PwdQuetion");
-            foreach (var key in utsKV.Keys)
+            var questions = LangMng.GetStringResurce("PwdQuetion");
+            foreach (var key in questions.Keys)
             {
                 var item = new DevComponents.Editors.ComboItem();
-                item.Text = utsKV[key];
+                item.Text = questions[key];
                 item.Tag = key;
                 cbPwdQuestion.Items.Add(item);
             }
@@ -211,11 +211,11 @@ namespace IPCConfig
         void LoadUserTypes()
         {
             cbUserType.Items.Clear();
-            var utsKV = LangMng.GetStringResurce("UserTypes");
-            foreach (var key in utsKV.Keys)
+            var userTypes = LangMng.GetStringResurce("UserTypes");
+            foreach (var key in userTypes.Keys)
             {
                 var item = new DevComponents.Editors.ComboItem();
-                item.Text = utsKV[key];
+                item.Text = userTypes[key];
                 item.Tag = key;
                 cbUserType.Items.Add(item);
             }
@@ -232,8 +232,8 @@ namespace IPCConfig
             if (isSelf) return;
             if (MsgBox.YesNo(LangMng.StrDictPublic["msgSureDelete"]) == DialogResult.No)return;//提示
 
-            int ef = DBHelper.DelRecord(TUser.TableNameCns,"ID="+checkUser.ID.ToString());
-            if (ef == 1)
+            int rows = DBHelper.DelRecord(TUser.TableNameCns,"ID="+checkUser.ID.ToString());
+            if (rows == 1)
             {
                 lvUsers.Items.Remove(lvUsers.SelectedItems[0]);
                 _users.Remove(checkUser);
@@ -258,8 +258,8 @@ namespace IPCConfig
                 theUser.QuestionID = cbPwdQuestion.SelectedIndex;
                 theUser.Answer = txbPwdAnswer.Text.Trim();
                 theUser.LoginPwd = HashPwd(txbPwd.Text.Trim());
-                int e1 = DBHelper.AddRecord(theUser);
-                if (e1 == 1)
+                int rows = DBHelper.AddRecord(theUser);
+                if (rows == 1)
                 {
                     theUser.ID = (int)DBHelper.GetMaxID(TUser.TableNameCns, "ID");
                     _users.Add(theUser);
@@ -283,13 +283,13 @@ namespace IPCConfig
                 if (txbPwd.Text.Trim() != "")
                     user.LoginPwd = HashPwd(txbPwd.Text.Trim());
                 txbUser.Text = user.UserName;
-                int ef = DBHelper.ModifyRecord(user);
-                if (ef == 1)
+                int rows = DBHelper.ModifyRecord(user);
+                if (rows == 1)
                 {
-                    _itemEdit.SubItems[0].Text = user.UserName;
-                    _itemEdit.SubItems[1].Text = GetUserTypeByID(user.UserType);
-                    _itemEdit.SubItems[2].Text = GetQuestionByID(user.QuestionID);
-                    _itemEdit.SubItems[3].Text = user.Answer;
+                    _itemEdit.SubItems[colUserName.Index].Text = user.UserName;
+                    _itemEdit.SubItems[colUserType.Index].Text = GetUserTypeByID(user.UserType);
+                    _itemEdit.SubItems[colPwdQuestion.Index].Text = GetQuestionByID(user.QuestionID);
+                    _itemEdit.SubItems[colAnswer.Index].Text = user.Answer;
                     pnlConfig.Visible = false;
                     _mode = EditMode.None;
                 }
